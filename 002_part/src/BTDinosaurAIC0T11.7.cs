@@ -1,0 +1,735 @@
+using UnityEngine;
+
+using Behave.Runtime;
+using Behave.Compiler;
+
+using Behave;
+
+public partial class BTDinosaurAIC0T11 : Tree
+{
+	private ResetForward ARFIntro;
+	private ResetForwardShort ARFSIntro;
+	private ResetForwardProperty ARFPIntro;
+	private ResetForward ARFReactHeadHit;
+	private ResetForwardShort ARFSReactHeadHit;
+	private ResetForwardProperty ARFPReactHeadHit;
+	private ResetForward ARFReactLowerBodyHit;
+	private ResetForwardShort ARFSReactLowerBodyHit;
+	private ResetForwardProperty ARFPReactLowerBodyHit;
+	private ResetForward ARFBite;
+	private ResetForwardShort ARFSBite;
+	private ResetForwardProperty ARFPBite;
+	private ResetForward ARFIdle;
+	private ResetForwardShort ARFSIdle;
+	private ResetForwardProperty ARFPIdle;
+	private ResetForward ARFClawFeet;
+	private ResetForwardShort ARFSClawFeet;
+	private ResetForwardProperty ARFPClawFeet;
+	private ResetForward ARFReactLeftBodyHit;
+	private ResetForwardShort ARFSReactLeftBodyHit;
+	private ResetForwardProperty ARFPReactLeftBodyHit;
+	private ResetForward ARFReactRightBodyHit;
+	private ResetForwardShort ARFSReactRightBodyHit;
+	private ResetForwardProperty ARFPReactRightBodyHit;
+	private ResetForward ARFBlock;
+	private ResetForwardShort ARFSBlock;
+	private ResetForwardProperty ARFPBlock;
+	private ResetForward ARFDead;
+	private ResetForwardShort ARFSDead;
+	private ResetForwardProperty ARFPDead;
+	private ResetForward ARFVictory;
+	private ResetForwardShort ARFSVictory;
+	private ResetForwardProperty ARFPVictory;
+	private ResetForward ARFSpecialMove;
+	private ResetForwardShort ARFSSpecialMove;
+	private ResetForwardProperty ARFPSpecialMove;
+	private ResetForward ARFReactTimeFreeze;
+	private ResetForwardShort ARFSReactTimeFreeze;
+	private ResetForwardProperty ARFPReactTimeFreeze;
+	private ResetForward ARFReactTimeUnFreeze;
+	private ResetForwardShort ARFSReactTimeUnFreeze;
+	private ResetForwardProperty ARFPReactTimeUnFreeze;
+	private ResetForward ARFTimeFreezeAttack;
+	private ResetForwardShort ARFSTimeFreezeAttack;
+	private ResetForwardProperty ARFPTimeFreezeAttack;
+	private ResetForward ARFWalk;
+	private ResetForwardShort ARFSWalk;
+	private ResetForwardProperty ARFPWalk;
+	private ResetForward ARFCrouch;
+	private ResetForwardShort ARFSCrouch;
+	private ResetForwardProperty ARFPCrouch;
+	private ResetForward ARFJump;
+	private ResetForwardShort ARFSJump;
+	private ResetForwardProperty ARFPJump;
+	private ResetForward ARFCheckIdle;
+	private ResetForwardShort ARFSCheckIdle;
+	private ResetForwardProperty ARFPCheckIdle;
+	private ResetForward ARFCheckBite;
+	private ResetForwardShort ARFSCheckBite;
+	private ResetForwardProperty ARFPCheckBite;
+	private ResetForward ARFCheckWalk;
+	private ResetForwardShort ARFSCheckWalk;
+	private ResetForwardProperty ARFPCheckWalk;
+	private ResetForward ARFCheckCrouch;
+	private ResetForwardShort ARFSCheckCrouch;
+	private ResetForwardProperty ARFPCheckCrouch;
+	private ResetForward ARFCheckJump;
+	private ResetForwardShort ARFSCheckJump;
+	private ResetForwardProperty ARFPCheckJump;
+	private ResetForward ARFCheckStrafe;
+	private ResetForwardShort ARFSCheckStrafe;
+	private ResetForwardProperty ARFPCheckStrafe;
+	private ResetForward ARFStrafe;
+	private ResetForwardShort ARFSStrafe;
+	private ResetForwardProperty ARFPStrafe;
+	private ResetForward ARFCheckClawFeet;
+	private ResetForwardShort ARFSCheckClawFeet;
+	private ResetForwardProperty ARFPCheckClawFeet;
+	private ResetForward ARFCheckBlock;
+	private ResetForwardShort ARFSCheckBlock;
+	private ResetForwardProperty ARFPCheckBlock;
+	private ResetForward ARFCheckReactRightBodyHit;
+	private ResetForwardShort ARFSCheckReactRightBodyHit;
+	private ResetForwardProperty ARFPCheckReactRightBodyHit;
+	private ResetForward ARFCheckReactLeftBodyHit;
+	private ResetForwardShort ARFSCheckReactLeftBodyHit;
+	private ResetForwardProperty ARFPCheckReactLeftBodyHit;
+	private ResetForward ARFCheckReactLowerBodyHit;
+	private ResetForwardShort ARFSCheckReactLowerBodyHit;
+	private ResetForwardProperty ARFPCheckReactLowerBodyHit;
+	private ResetForward ARFCheckReactHeadHit;
+	private ResetForwardShort ARFSCheckReactHeadHit;
+	private ResetForwardProperty ARFPCheckReactHeadHit;
+	private ResetForward ARFCheckIntro;
+	private ResetForwardShort ARFSCheckIntro;
+	private ResetForwardProperty ARFPCheckIntro;
+	private ResetForward ARFCheckVictory;
+	private ResetForwardShort ARFSCheckVictory;
+	private ResetForwardProperty ARFPCheckVictory;
+	private ResetForward ARFCheckSpecialMove;
+	private ResetForwardShort ARFSCheckSpecialMove;
+	private ResetForwardProperty ARFPCheckSpecialMove;
+	private ResetForward ARFCheckDead;
+	private ResetForwardShort ARFSCheckDead;
+	private ResetForwardProperty ARFPCheckDead;
+	private ResetForward ARFCheckReactTimeFreeze;
+	private ResetForwardShort ARFSCheckReactTimeFreeze;
+	private ResetForwardProperty ARFPCheckReactTimeFreeze;
+	private ResetForward ARFCheckReactTimeUnFreeze;
+	private ResetForwardShort ARFSCheckReactTimeUnFreeze;
+	private ResetForwardProperty ARFPCheckReactTimeUnFreeze;
+	private ResetForward ARFCheckTimeFreezeAttack;
+	private ResetForwardShort ARFSCheckTimeFreezeAttack;
+	private ResetForwardProperty ARFPCheckTimeFreezeAttack;
+	private ResetForward ARFCheckClawArms;
+	private ResetForwardShort ARFSCheckClawArms;
+	private ResetForwardProperty ARFPCheckClawArms;
+	private ResetForward ARFClawArms;
+	private ResetForwardShort ARFSClawArms;
+	private ResetForwardProperty ARFPClawArms;
+	private ResetForward DRFIsAlive;
+	private ResetForwardShort DRFSIsAlive;
+	private ResetForwardProperty DRFPIsAlive;
+	private ResetForward DRFIsDead;
+	private ResetForwardShort DRFSIsDead;
+	private ResetForwardProperty DRFPIsDead;
+	
+    public override void SetResetForward (int id, ResetForwardProperty reset)
+	{
+		switch (id)
+		{
+		
+		case 2:
+			ARFPIntro = reset;
+			
+			if (reset != null)
+			{
+				ARFIntro = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSIntro = null;
+			}
+		break;
+		
+		case 6:
+			ARFPReactHeadHit = reset;
+			
+			if (reset != null)
+			{
+				ARFReactHeadHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactHeadHit = null;
+			}
+		break;
+		
+		case 8:
+			ARFPReactLowerBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFReactLowerBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactLowerBodyHit = null;
+			}
+		break;
+		
+		case 10:
+			ARFPBite = reset;
+			
+			if (reset != null)
+			{
+				ARFBite = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSBite = null;
+			}
+		break;
+		
+		case 12:
+			ARFPIdle = reset;
+			
+			if (reset != null)
+			{
+				ARFIdle = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSIdle = null;
+			}
+		break;
+		
+		case 14:
+			ARFPClawFeet = reset;
+			
+			if (reset != null)
+			{
+				ARFClawFeet = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSClawFeet = null;
+			}
+		break;
+		
+		case 18:
+			ARFPReactLeftBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFReactLeftBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactLeftBodyHit = null;
+			}
+		break;
+		
+		case 20:
+			ARFPReactRightBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFReactRightBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactRightBodyHit = null;
+			}
+		break;
+		
+		case 23:
+			ARFPBlock = reset;
+			
+			if (reset != null)
+			{
+				ARFBlock = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSBlock = null;
+			}
+		break;
+		
+		case 25:
+			ARFPDead = reset;
+			
+			if (reset != null)
+			{
+				ARFDead = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSDead = null;
+			}
+		break;
+		
+		case 27:
+			ARFPVictory = reset;
+			
+			if (reset != null)
+			{
+				ARFVictory = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSVictory = null;
+			}
+		break;
+		
+		case 31:
+			ARFPSpecialMove = reset;
+			
+			if (reset != null)
+			{
+				ARFSpecialMove = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSSpecialMove = null;
+			}
+		break;
+		
+		case 39:
+			ARFPReactTimeFreeze = reset;
+			
+			if (reset != null)
+			{
+				ARFReactTimeFreeze = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactTimeFreeze = null;
+			}
+		break;
+		
+		case 41:
+			ARFPReactTimeUnFreeze = reset;
+			
+			if (reset != null)
+			{
+				ARFReactTimeUnFreeze = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSReactTimeUnFreeze = null;
+			}
+		break;
+		
+		case 43:
+			ARFPTimeFreezeAttack = reset;
+			
+			if (reset != null)
+			{
+				ARFTimeFreezeAttack = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSTimeFreezeAttack = null;
+			}
+		break;
+		
+		case 44:
+			ARFPWalk = reset;
+			
+			if (reset != null)
+			{
+				ARFWalk = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSWalk = null;
+			}
+		break;
+		
+		case 45:
+			ARFPCrouch = reset;
+			
+			if (reset != null)
+			{
+				ARFCrouch = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCrouch = null;
+			}
+		break;
+		
+		case 46:
+			ARFPJump = reset;
+			
+			if (reset != null)
+			{
+				ARFJump = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSJump = null;
+			}
+		break;
+		
+		case 47:
+			ARFPCheckIdle = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckIdle = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckIdle = null;
+			}
+		break;
+		
+		case 48:
+			ARFPCheckBite = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckBite = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckBite = null;
+			}
+		break;
+		
+		case 49:
+			ARFPCheckWalk = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckWalk = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckWalk = null;
+			}
+		break;
+		
+		case 50:
+			ARFPCheckCrouch = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckCrouch = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckCrouch = null;
+			}
+		break;
+		
+		case 51:
+			ARFPCheckJump = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckJump = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckJump = null;
+			}
+		break;
+		
+		case 52:
+			ARFPCheckStrafe = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckStrafe = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckStrafe = null;
+			}
+		break;
+		
+		case 53:
+			ARFPStrafe = reset;
+			
+			if (reset != null)
+			{
+				ARFStrafe = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSStrafe = null;
+			}
+		break;
+		
+		case 54:
+			ARFPCheckClawFeet = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckClawFeet = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckClawFeet = null;
+			}
+		break;
+		
+		case 56:
+			ARFPCheckBlock = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckBlock = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckBlock = null;
+			}
+		break;
+		
+		case 57:
+			ARFPCheckReactRightBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactRightBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactRightBodyHit = null;
+			}
+		break;
+		
+		case 58:
+			ARFPCheckReactLeftBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactLeftBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactLeftBodyHit = null;
+			}
+		break;
+		
+		case 59:
+			ARFPCheckReactLowerBodyHit = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactLowerBodyHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactLowerBodyHit = null;
+			}
+		break;
+		
+		case 60:
+			ARFPCheckReactHeadHit = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactHeadHit = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactHeadHit = null;
+			}
+		break;
+		
+		case 61:
+			ARFPCheckIntro = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckIntro = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckIntro = null;
+			}
+		break;
+		
+		case 62:
+			ARFPCheckVictory = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckVictory = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckVictory = null;
+			}
+		break;
+		
+		case 63:
+			ARFPCheckSpecialMove = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckSpecialMove = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckSpecialMove = null;
+			}
+		break;
+		
+		case 64:
+			ARFPCheckDead = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckDead = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckDead = null;
+			}
+		break;
+		
+		case 65:
+			ARFPCheckReactTimeFreeze = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactTimeFreeze = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactTimeFreeze = null;
+			}
+		break;
+		
+		case 66:
+			ARFPCheckReactTimeUnFreeze = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckReactTimeUnFreeze = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckReactTimeUnFreeze = null;
+			}
+		break;
+		
+		case 67:
+			ARFPCheckTimeFreezeAttack = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckTimeFreezeAttack = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckTimeFreezeAttack = null;
+			}
+		break;
+		
+		case 69:
+			ARFPCheckClawArms = reset;
+			
+			if (reset != null)
+			{
+				ARFCheckClawArms = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSCheckClawArms = null;
+			}
+		break;
+		
+		case 70:
+			ARFPClawArms = reset;
+			
+			if (reset != null)
+			{
+				ARFClawArms = null;
+			}
+			
+			if (reset != null)
+			{
+				ARFSClawArms = null;
+			}
+		break;
+		
+		case 84:
+			DRFPIsAlive = reset;
+			
+			if (reset != null)
+			{
+				DRFIsAlive = null;
+			}
+			
+			if (reset != null)
+			{
+				DRFSIsAlive = null;
+			}
+		break;
+		
+		case 85:
+			DRFPIsDead = reset;
+			
+			if (reset != null)
+			{
+				DRFIsDead = null;
+			}
+			
+			if (reset != null)
+			{
+				DRFSIsDead = null;
+			}
+		break;
+		
+		default:
+			Behave.Runtime.Resources.LogError ("Unable to register reset forward for ID " + id + " - IsAction: " + BLDinosaurAI.IsAction (id) + ", IsDecorator: " + BLDinosaurAI.IsDecorator (id) + ".");
+		break;
+		}
+	}
+}

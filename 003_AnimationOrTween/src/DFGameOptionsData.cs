@@ -1,0 +1,7 @@
+public class DFGameOptionsData
+{
+    public double sfxVolume;
+    public double musicVolume;
+    public int graphicsQuality;
+    public string playerName;
+}

@@ -1,0 +1,5 @@
+public class DFInAppPaymentStatusData
+{
+    public string productIdentifier;
+    public bool paymentInProgress; 
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+using Behave.Unity.Runtime;
+using Behave.Runtime;
+
+#region DeviceSettings Enums
+public enum DFGraphicsQuaity
+{
+    Low = 0,
+    Medium = 1,
+    High = 2
+}
+
+public enum GraphicsQuality
+{
+    Low = 0,
+    Medium = 1,
+    High = 2
+}
+#endregion
+
+public struct DFDeviceInfo
+{
+    public string DeviceName;
+}

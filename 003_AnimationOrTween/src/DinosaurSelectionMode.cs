@@ -1,0 +1,5 @@
+public enum DinosaurSelectionMode
+{
+    PlayerDinoSelectionMode = 1,
+    CPUDinoSelectionMode = 2
+}

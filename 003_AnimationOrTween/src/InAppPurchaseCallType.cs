@@ -1,0 +1,7 @@
+/// <summary>
+/// Kind of call made to the in-app purchase service
+/// </summary>
+public enum InAppPurchaseCallType
+{
+    GetAvailableInAppProducts = 0
+}
