@@ -3,6 +3,7 @@ using System.Reflection;
 
 using Behave.Assets;
 using Behave.Runtime;
+using Tree = Behave.Runtime.Tree;
 
 public class BLDinosaurAI : IBehaveAsset {
   

@@ -11,15 +11,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanIntro != null) {
-					   if (AIFCanIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanIntro != null) {
-					   if (AIFSCanIntro(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanIntro(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -38,15 +38,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFIntro != null) {
-					   if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSIntro != null) {
-					   if (AIFSIntro(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSIntro(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -65,15 +65,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanAttack != null) {
-					   if (AIFCanAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanAttack != null) {
-					   if (AIFSCanAttack(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanAttack(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -92,15 +92,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReact != null) {
-					   if (AIFCanReact(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReact(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReact != null) {
-					   if (AIFSCanReact(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReact(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -119,15 +119,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactHeadHit != null) {
-					   if (AIFCanReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactHeadHit != null) {
-					   if (AIFSCanReactHeadHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactHeadHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -146,15 +146,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactHeadHit != null) {
-					   if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactHeadHit != null) {
-					   if (AIFSReactHeadHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactHeadHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -173,15 +173,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactLowerBodyHit != null) {
-					   if (AIFCanReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactLowerBodyHit != null) {
-					   if (AIFSCanReactLowerBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactLowerBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -200,15 +200,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactLowerBodyHit != null) {
-					   if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactLowerBodyHit != null) {
-					   if (AIFSReactLowerBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactLowerBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -227,15 +227,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanBite != null) {
-					   if (AIFCanBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanBite != null) {
-					   if (AIFSCanBite(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanBite(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -254,15 +254,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFBite != null) {
-					   if (AIFBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSBite != null) {
-					   if (AIFSBite(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSBite(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -281,15 +281,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanIdle != null) {
-					   if (AIFCanIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanIdle != null) {
-					   if (AIFSCanIdle(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanIdle(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -308,15 +308,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFIdle != null) {
-					   if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSIdle != null) {
-					   if (AIFSIdle(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSIdle(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -335,15 +335,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanClawFeet != null) {
-					   if (AIFCanClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanClawFeet != null) {
-					   if (AIFSCanClawFeet(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanClawFeet(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -362,15 +362,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFClawFeet != null) {
-					   if (AIFClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSClawFeet != null) {
-					   if (AIFSClawFeet(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSClawFeet(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -389,15 +389,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanTailHit != null) {
-					   if (AIFCanTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanTailHit != null) {
-					   if (AIFSCanTailHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanTailHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -416,15 +416,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFTailHit != null) {
-					   if (AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSTailHit != null) {
-					   if (AIFSTailHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSTailHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -443,15 +443,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactLeftBodyHit != null) {
-					   if (AIFCanReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactLeftBodyHit != null) {
-					   if (AIFSCanReactLeftBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactLeftBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -470,15 +470,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactLeftBodyHit != null) {
-					   if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactLeftBodyHit != null) {
-					   if (AIFSReactLeftBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactLeftBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -497,15 +497,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactRightBodyHit != null) {
-					   if (AIFCanReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactRightBodyHit != null) {
-					   if (AIFSCanReactRightBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactRightBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -524,15 +524,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactRightBodyHit != null) {
-					   if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactRightBodyHit != null) {
-					   if (AIFSReactRightBodyHit(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactRightBodyHit(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -551,15 +551,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanDefend != null) {
-					   if (AIFCanDefend(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanDefend(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanDefend != null) {
-					   if (AIFSCanDefend(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanDefend(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -578,15 +578,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanBlock != null) {
-					   if (AIFCanBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanBlock != null) {
-					   if (AIFSCanBlock(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanBlock(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -605,15 +605,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFBlock != null) {
-					   if (AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSBlock != null) {
-					   if (AIFSBlock(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSBlock(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -632,15 +632,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanDead != null) {
-					   if (AIFCanDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanDead != null) {
-					   if (AIFSCanDead(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanDead(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -659,15 +659,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFDead != null) {
-					   if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSDead != null) {
-					   if (AIFSDead(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSDead(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -686,15 +686,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanVictory != null) {
-					   if (AIFCanVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanVictory != null) {
-					   if (AIFSCanVictory(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanVictory(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -713,15 +713,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFVictory != null) {
-					   if (AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSVictory != null) {
-					   if (AIFSVictory(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSVictory(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -740,15 +740,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactSpecialAttack != null) {
-					   if (AIFCanReactSpecialAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactSpecialAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactSpecialAttack != null) {
-					   if (AIFSCanReactSpecialAttack(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactSpecialAttack(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -767,15 +767,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactSpecialAttack != null) {
-					   if (AIFReactSpecialAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactSpecialAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactSpecialAttack != null) {
-					   if (AIFSReactSpecialAttack(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactSpecialAttack(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -794,15 +794,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanSpecialMove != null) {
-					   if (AIFCanSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanSpecialMove != null) {
-					   if (AIFSCanSpecialMove(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanSpecialMove(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -821,15 +821,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFSpecialMove != null) {
-					   if (AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSSpecialMove != null) {
-					   if (AIFSSpecialMove(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSSpecialMove(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -848,15 +848,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanEvade != null) {
-					   if (AIFCanEvade(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanEvade(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanEvade != null) {
-					   if (AIFSCanEvade(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanEvade(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -875,15 +875,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFEvade != null) {
-					   if (AIFEvade(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFEvade(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSEvade != null) {
-					   if (AIFSEvade(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSEvade(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -902,15 +902,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanBackoff != null) {
-					   if (AIFCanBackoff(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanBackoff(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanBackoff != null) {
-					   if (AIFSCanBackoff(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanBackoff(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -929,15 +929,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFBackoff != null) {
-					   if (AIFBackoff(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFBackoff(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSBackoff != null) {
-					   if (AIFSBackoff(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSBackoff(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -956,15 +956,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFAlignToEnemy != null) {
-					   if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSAlignToEnemy != null) {
-					   if (AIFSAlignToEnemy(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSAlignToEnemy(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -983,15 +983,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFMoveToAttackPosition != null) {
-					   if (AIFMoveToAttackPosition(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFMoveToAttackPosition(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSMoveToAttackPosition != null) {
-					   if (AIFSMoveToAttackPosition(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSMoveToAttackPosition(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1010,15 +1010,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactTimeFreeze != null) {
-					   if (AIFCanReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactTimeFreeze != null) {
-					   if (AIFSCanReactTimeFreeze(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactTimeFreeze(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1037,15 +1037,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactTimeFreeze != null) {
-					   if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactTimeFreeze != null) {
-					   if (AIFSReactTimeFreeze(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactTimeFreeze(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1064,15 +1064,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanReactTimeUnFreeze != null) {
-					   if (AIFCanReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanReactTimeUnFreeze != null) {
-					   if (AIFSCanReactTimeUnFreeze(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanReactTimeUnFreeze(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1091,15 +1091,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFReactTimeUnFreeze != null) {
-					   if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSReactTimeUnFreeze != null) {
-					   if (AIFSReactTimeUnFreeze(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSReactTimeUnFreeze(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1118,15 +1118,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFCanTimeFreezeAttack != null) {
-					   if (AIFCanTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFCanTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSCanTimeFreezeAttack != null) {
-					   if (AIFSCanTimeFreezeAttack(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSCanTimeFreezeAttack(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1145,15 +1145,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (AIFTimeFreezeAttack != null) {
-					   if (AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (AIFSTimeFreezeAttack != null) {
-					   if (AIFSTimeFreezeAttack(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (AIFSTimeFreezeAttack(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1172,15 +1172,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFPlanAttackStrategy != null) {
-					   if (DIFPlanAttackStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFPlanAttackStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSPlanAttackStrategy != null) {
-					   if (DIFSPlanAttackStrategy(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSPlanAttackStrategy(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1199,15 +1199,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFPlanStrategy != null) {
-					   if (DIFPlanStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFPlanStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSPlanStrategy != null) {
-					   if (DIFSPlanStrategy(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSPlanStrategy(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1226,15 +1226,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFPlanDefendStrategy != null) {
-					   if (DIFPlanDefendStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFPlanDefendStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSPlanDefendStrategy != null) {
-					   if (DIFSPlanDefendStrategy(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSPlanDefendStrategy(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1253,15 +1253,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFIsAlive != null) {
-					   if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSIsAlive != null) {
-					   if (DIFSIsAlive(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSIsAlive(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1280,15 +1280,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFIsDead != null) {
-					   if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSIsDead != null) {
-					   if (DIFSIsDead(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSIsDead(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }
@@ -1307,15 +1307,15 @@ public partial class BTDinosaurAIC0T0 : Behave.Runtime.Tree {
 			  { 
 				 if (init) {
 					if (DIFPlanIdleStrategy != null) {
-					   if (DIFPlanIdleStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+					   if (DIFPlanIdleStrategy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 					else if (DIFSPlanIdleStrategy != null) {
-					   if (DIFSPlanIdleStrategy(sender) == Behave.Runtime.BehaveResult.Running) {
+					   if (DIFSPlanIdleStrategy(sender) == Behave.Runtime.BehaveResult.Failure) {
 						  activeID = -1;
-						  return Behave.Runtime.BehaveResult.Running;
+						  return Behave.Runtime.BehaveResult.Failure;
 					   }
 					}
 				 }

@@ -1,5 +1,6 @@
 using Behave.Runtime;
 using Behave.Assets;
+using Tree = Behave.Runtime.Tree;
 
 // TREE C0T0
 public partial class BTDinosaurAIC0T0 : Tree

@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Compilation;
 
 using Behave.Assets;
 

@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Filters;
 using UnityEngine;
 
 public partial class BTDinosaurAIC0T1 : Tree

@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
 using Behave.Runtime;
-using BehaveAction=Behave.Runtime.Action;
-using Behave.Runtime.Impl;
 public partial class BTDinosaurAIC0T10 : Behave.Runtime.Tree {
 	const BindingFlags ForwardFlags = (BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod) ;
 	static readonly System.Type[] FullForwardSignature = new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) } ;

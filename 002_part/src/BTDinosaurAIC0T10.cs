@@ -1,6 +1,5 @@
 using Behave.Runtime;
 
-using DinosaurAI;
 
 
 public partial class BTDinosaurAIC0T10: Behave.Runtime.Tree

@@ -1,13 +1,5 @@
 using UnityEngine;
 using Behave.Runtime;
-using Behave.Runtime.Core;
-using Behave.Runtime.Decorators;
-using Behave.Runtime.Helpers;
-using Behave.Runtime.Logic;
-using Behave.Runtime.Mathematics;
-using Behave.Runtime.Composites;
-using Behave.Runtime.Serialization.Binary;
-using Behave.Runtime.Serialization.JSON;
 
 public partial class BTDinosaurAIC0T11 : Tree
 {

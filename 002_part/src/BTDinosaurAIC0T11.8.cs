@@ -8,7 +8,7 @@
  * handlers run on that one object.
  */
 using Behave.Runtime;
-public class BTDinosaurAIC0T11 : Tree
+public partial class BTDinosaurAIC0T11 : Tree
 {
     /// <summary>
     /// Only public instance members match, so static or non-public handlers on the controller are

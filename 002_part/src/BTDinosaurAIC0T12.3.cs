@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using Behave.Assets;
 using Behave;
 
 public partial class BTDinosaurAIC0T12 : Tree
@@ -18,13 +17,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFIntro != null)
 					{
-						if(AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSIntro != null)
 					{
-						if(AIFSIntro(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSIntro(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFIntro != null)
@@ -51,13 +50,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactHeadHit != null)
 					{
-						if(AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactHeadHit != null)
 					{
-						if(AIFSReactHeadHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactHeadHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactHeadHit != null)
@@ -84,13 +83,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFBite != null)
 					{
-						if(AIFBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSBite != null)
 					{
-						if(AIFSBite(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSBite(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFBite != null)
@@ -117,13 +116,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFIdle != null)
 					{
-						if(AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSIdle != null)
 					{
-						if(AIFSIdle(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSIdle(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFIdle != null)
@@ -150,13 +149,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFClawFeet != null)
 					{
-						if(AIFClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSClawFeet != null)
 					{
-						if(AIFSClawFeet(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSClawFeet(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFClawFeet != null)
@@ -183,13 +182,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFTailHit != null)
 					{
-						if(AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSTailHit != null)
 					{
-						if(AIFSTailHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSTailHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFTailHit != null)
@@ -216,13 +215,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactLeftBodyHit != null)
 					{
-						if(AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactLeftBodyHit != null)
 					{
-						if(AIFSReactLeftBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactLeftBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactLeftBodyHit != null)
@@ -249,13 +248,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactRightBodyHit != null)
 					{
-						if(AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactRightBodyHit != null)
 					{
-						if(AIFSReactRightBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactRightBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactRightBodyHit != null)
@@ -282,13 +281,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFBlock != null)
 					{
-						if(AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSBlock != null)
 					{
-						if(AIFSBlock(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSBlock(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFBlock != null)
@@ -315,13 +314,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFDead != null)
 					{
-						if(AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSDead != null)
 					{
-						if(AIFSDead(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSDead(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFDead != null)
@@ -348,13 +347,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFVictory != null)
 					{
-						if(AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSVictory != null)
 					{
-						if(AIFSVictory(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSVictory(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFVictory != null)
@@ -381,13 +380,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFSpecialMove != null)
 					{
-						if(AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSSpecialMove != null)
 					{
-						if(AIFSSpecialMove(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSSpecialMove(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFSpecialMove != null)
@@ -414,13 +413,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactTimeFreeze != null)
 					{
-						if(AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactTimeFreeze != null)
 					{
-						if(AIFSReactTimeFreeze(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactTimeFreeze(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactTimeFreeze != null)
@@ -447,13 +446,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactTimeUnFreeze != null)
 					{
-						if(AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactTimeUnFreeze != null)
 					{
-						if(AIFSReactTimeUnFreeze(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactTimeUnFreeze(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactTimeUnFreeze != null)
@@ -480,13 +479,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFTimeFreezeAttack != null)
 					{
-						if(AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSTimeFreezeAttack != null)
 					{
-						if(AIFSTimeFreezeAttack(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSTimeFreezeAttack(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFTimeFreezeAttack != null)
@@ -513,13 +512,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFWalk != null)
 					{
-						if(AIFWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSWalk != null)
 					{
-						if(AIFSWalk(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSWalk(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFWalk != null)
@@ -546,13 +545,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCrouch != null)
 					{
-						if(AIFCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCrouch != null)
 					{
-						if(AIFSCrouch(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCrouch(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCrouch != null)
@@ -579,13 +578,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFJump != null)
 					{
-						if(AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSJump != null)
 					{
-						if(AIFSJump(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSJump(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFJump != null)
@@ -612,13 +611,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckIdle != null)
 					{
-						if(AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckIdle != null)
 					{
-						if(AIFSCheckIdle(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckIdle(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckIdle != null)
@@ -645,13 +644,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckBite != null)
 					{
-						if(AIFCheckBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckBite(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckBite != null)
 					{
-						if(AIFSCheckBite(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckBite(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckBite != null)
@@ -678,13 +677,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckWalk != null)
 					{
-						if(AIFCheckWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckWalk != null)
 					{
-						if(AIFSCheckWalk(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckWalk(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckWalk != null)
@@ -711,13 +710,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckCrouch != null)
 					{
-						if(AIFCheckCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckCrouch != null)
 					{
-						if(AIFSCheckCrouch(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckCrouch(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckCrouch != null)
@@ -744,13 +743,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckJump != null)
 					{
-						if(AIFCheckJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckJump != null)
 					{
-						if(AIFSCheckJump(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckJump(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckJump != null)
@@ -777,13 +776,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckStrafe != null)
 					{
-						if(AIFCheckStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckStrafe != null)
 					{
-						if(AIFSCheckStrafe(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckStrafe(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckStrafe != null)
@@ -810,13 +809,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFStrafe != null)
 					{
-						if(AIFStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSStrafe != null)
 					{
-						if(AIFSStrafe(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSStrafe(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFStrafe != null)
@@ -843,13 +842,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckClawFeet != null)
 					{
-						if(AIFCheckClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckClawFeet(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckClawFeet != null)
 					{
-						if(AIFSCheckClawFeet(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckClawFeet(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckClawFeet != null)
@@ -876,13 +875,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckTailHit != null)
 					{
-						if(AIFCheckTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckTailHit != null)
 					{
-						if(AIFSCheckTailHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckTailHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckTailHit != null)
@@ -909,13 +908,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckBlock != null)
 					{
-						if(AIFCheckBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckBlock != null)
 					{
-						if(AIFSCheckBlock(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckBlock(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckBlock != null)
@@ -942,13 +941,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactRightBodyHit != null)
 					{
-						if(AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactRightBodyHit != null)
 					{
-						if(AIFSCheckReactRightBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactRightBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactRightBodyHit != null)
@@ -975,13 +974,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactLeftBodyHit != null)
 					{
-						if(AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactLeftBodyHit != null)
 					{
-						if(AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactLeftBodyHit != null)
@@ -1008,13 +1007,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactHeadHit != null)
 					{
-						if(AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactHeadHit != null)
 					{
-						if(AIFSCheckReactHeadHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactHeadHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactHeadHit != null)
@@ -1041,13 +1040,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckIntro != null)
 					{
-						if(AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckIntro != null)
 					{
-						if(AIFSCheckIntro(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckIntro(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckIntro != null)
@@ -1074,13 +1073,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckVictory != null)
 					{
-						if(AIFCheckVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckVictory != null)
 					{
-						if(AIFSCheckVictory(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckVictory(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckVictory != null)
@@ -1107,13 +1106,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckSpecialMove != null)
 					{
-						if(AIFCheckSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckSpecialMove != null)
 					{
-						if(AIFSCheckSpecialMove(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckSpecialMove(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckSpecialMove != null)
@@ -1140,13 +1139,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckDead != null)
 					{
-						if(AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckDead != null)
 					{
-						if(AIFSCheckDead(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckDead(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckDead != null)
@@ -1173,13 +1172,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactTimeFreeze != null)
 					{
-						if(AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactTimeFreeze != null)
 					{
-						if(AIFSCheckReactTimeFreeze(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactTimeFreeze(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactTimeFreeze != null)
@@ -1206,13 +1205,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactTimeUnFreeze != null)
 					{
-						if(AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactTimeUnFreeze != null)
 					{
-						if(AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactTimeUnFreeze != null)
@@ -1239,13 +1238,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckTimeFreezeAttack != null)
 					{
-						if(AIFCheckTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckTimeFreezeAttack != null)
 					{
-						if(AIFSCheckTimeFreezeAttack(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckTimeFreezeAttack(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckTimeFreezeAttack != null)
@@ -1272,13 +1271,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFCheckReactLowertBodyHit != null)
 					{
-						if(AIFCheckReactLowertBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFCheckReactLowertBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSCheckReactLowertBodyHit != null)
 					{
-						if(AIFSCheckReactLowertBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSCheckReactLowertBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFCheckReactLowertBodyHit != null)
@@ -1305,13 +1304,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(AIFReactLowertBodyHit != null)
 					{
-						if(AIFReactLowertBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFReactLowertBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(AIFSReactLowertBodyHit != null)
 					{
-						if(AIFSReactLowertBodyHit(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(AIFSReactLowertBodyHit(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(ATFReactLowertBodyHit != null)
@@ -1338,13 +1337,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(DIFIsAlive != null)
 					{
-						if(DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(DIFSIsAlive != null)
 					{
-						if(DIFSIsAlive(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(DIFSIsAlive(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(DTFIsAlive != null)
@@ -1371,13 +1370,13 @@ public partial class BTDinosaurAIC0T12 : Tree
 				{
 					if(DIFIsDead != null)
 					{
-						if(DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 					else if(DIFSIsDead != null)
 					{
-						if(DIFSIsDead(sender) == BehaveResult.Running)
-						{ activeID = -1; return BehaveResult.Running; }
+						if(DIFSIsDead(sender) == BehaveResult.Failure)
+						{ activeID = -1; return BehaveResult.Failure; }
 					}
 				}
 				if(DTFIsDead != null)

@@ -47,8 +47,8 @@ public partial class BTDinosaurAIC0T12 : Behave.Runtime.Tree
 		"CheckReactTimeFreezeAction",
 		"CheckReactTimeUnFreezeAction",
 		"CheckTimeFreezeAttackAction",
-		"CheckReactLowertBodyHitAction",
-		"ReactLowertBodyHitAction",
+		"CheckReactLowerBodyHitAction",
+		"ReactLowerBodyHitAction",
 		"IsAliveDecorator",
 		"IsDeadDecorator"
 	};

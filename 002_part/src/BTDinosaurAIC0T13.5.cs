@@ -1,9 +1,7 @@
 #pragma warning disable 0162
 
 using Behave.Runtime;
-using Behave.Runtime.Serialization;
 using UnityEngine;
-using Behave.Runtime.Extra.UnityEngine;
 
 public partial class BTDinosaurAIC0T13 : Tree
 {

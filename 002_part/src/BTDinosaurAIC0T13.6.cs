@@ -1,4 +1,3 @@
-using Behave.Assets;
 using Behave.Runtime;
 
 public partial class BTDinosaurAIC0T13 : Tree 

@@ -1,34 +1,17 @@
 using UnityEngine;
-using AssetTreeLoader = Behave.Runtime.AssetTreeLoader;
 using Assets = Behave.Assets;
-using Confusion = Behave.Runtime.Confusion;
-using External = Behave.Runtime.External;
-using FluentCommandInfo = Behave.Runtime.FluentCommandInfo;
-using FluentFieldInfo = Behave.Runtime.FluentFieldInfo;
-using FluentPropertyInfo = Behave.Runtime.FluentPropertyInfo;
-using IFluentCommand = Behave.Runtime.IFluentCommand;
-using IObservingNode = Behave.Runtime.IObservingNode;
-using ITickingNode = Behave.Runtime.ITickingNode;
 using ResetForward = Behave.Runtime.ResetForward;
 using ResetForwardProperty = Behave.Runtime.ResetForwardProperty;
 using ResetForwardShort = Behave.Runtime.ResetForwardShort;
-using Tick = Behave.Runtime.Tick;
 using TickForward = Behave.Runtime.TickForward;
 using TickForwardProperty = Behave.Runtime.TickForwardProperty;
 using TickForwardShort = Behave.Runtime.TickForwardShort;
 using Tree = Behave.Runtime.Tree;
-using Factory = IFactory;
-using State = Behave.Runtime.State;
-using Status = Behave.Runtime.Status;
-using Ticker = Behave.Runtime.Ticker;
-using UTicker = Behave.Runtime.UTicker;
-using Statics = Behave.Runtime.Statics;
-using Logger = Behave.Runtime.Logger;
 public partial class BTDinosaurAIC0T13 : Tree
 {
         private float lastTickTime = 0f;
         private int lastTicked = 0;
-        private BLDinosaurAI.ContextType activeContext = BLDinosaurAI.ContextType.Invalid;
+        private BLDinosaurAI.ContextType activeContext = BLDinosaurAI.ContextType.Unknown;
         private bool m_Init = false;
         private bool m_DidRegisterDebug = false;
         TickForward AIFCanIntro;

@@ -1,6 +1,5 @@
 using Behave.Runtime;
 using Behave;
-using BehaveManager = Behave.Runtime.Manager;
 
 public partial class BTDinosaurAIC0T14 : global::Behave.Runtime.Tree
 {

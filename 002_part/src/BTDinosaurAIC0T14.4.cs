@@ -1,8 +1,4 @@
-using Behave.Engine;
 using Behave.Runtime;
-using Behave.Runtime.Nodes;
-using Behave.Runtime.Nodes.Actions;
-using Behave.Runtime.Nodes.Decorators;
 
 public partial class BTDinosaurAIC0T14 : global::Behave.Runtime.Tree
 {

@@ -5,7 +5,7 @@ public partial class BTDinosaurAIC0T15 : Tree
 {
 	float lastTickTime = 0;
 	int lastTicked = 0;
-	BLDinosaurAI.ContextType activeContext = BLDinosaurAI.ContextType.Blackboard;
+	BLDinosaurAI.ContextType activeContext = BLDinosaurAI.ContextType.Unknown;
 	bool m_Init = false;
 	bool m_DidRegisterDebug = false;
 

@@ -1,6 +1,5 @@
 using Behave.Runtime;
 using UnityEngine;
-using Behave.Assets;
 
 #pragma warning disable 1591
 

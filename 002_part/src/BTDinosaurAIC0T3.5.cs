@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using CMTreeEditor;
 using UnityEngine;
 
 public partial class BTDinosaurAIC0T3 : Behave.Runtime.Tree

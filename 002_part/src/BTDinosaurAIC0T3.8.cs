@@ -427,21 +427,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset0(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		switch (result)
 		{
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				idx0++;
 				if(idx0 >= 19)
 				{
 				Reset0(agent, sender, data);
-					return BehaveResult.Success;
+					return BehaveResult.Failure;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				Reset0(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		return BehaveResult.Running;
 	}
@@ -489,21 +489,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset1(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		switch (result)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				idx1++;
 				if(idx1 >= 2)
 				{
 				Reset1(agent, sender, data);
-					return BehaveResult.Failure;
+					return BehaveResult.Success;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				Reset1(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		return BehaveResult.Running;
 	}
@@ -565,21 +565,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset3(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		switch (result)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				idx3++;
 				if(idx3 >= 2)
 				{
 				Reset3(agent, sender, data);
-					return BehaveResult.Failure;
+					return BehaveResult.Success;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				Reset3(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		return BehaveResult.Running;
 	}
@@ -672,21 +672,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset6(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		switch (result)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				idx6++;
 				if(idx6 >= 2)
 				{
 				Reset6(agent, sender, data);
-					return BehaveResult.Failure;
+					return BehaveResult.Success;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				Reset6(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		return BehaveResult.Running;
 	}
@@ -779,21 +779,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset9(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		switch (result)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				idx9++;
 				if(idx9 >= 2)
 				{
 				Reset9(agent, sender, data);
-					return BehaveResult.Failure;
+					return BehaveResult.Success;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				Reset9(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		return BehaveResult.Running;
 	}
@@ -886,21 +886,21 @@ public partial class BTDinosaurAIC0T3 : Tree
 				break;
 			default:
 				Reset12(agent, sender, data);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 		switch (result)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 				idx12++;
 				if(idx12 >= 2)
 				{
 				Reset12(agent, sender, data);
-					return BehaveResult.Failure;
+					return BehaveResult.Success;
 				}
 				return BehaveResult.Running;
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 				Reset12(agent, sender, data);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 		return BehaveResult.Running;
 	}

@@ -16,18 +16,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFIntro != null)
 				{
-					if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSIntro != null)
 				{
-					if (AIFSIntro(sender) == BehaveResult.Success)
+					if (AIFSIntro(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -62,18 +62,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactHeadHit != null)
 				{
-					if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactHeadHit != null)
 				{
-					if (AIFSReactHeadHit(sender) == BehaveResult.Success)
+					if (AIFSReactHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -108,18 +108,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactLowerBodyHit != null)
 				{
-					if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactLowerBodyHit != null)
 				{
-					if (AIFSReactLowerBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactLowerBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -154,18 +154,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFIdle != null)
 				{
-					if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSIdle != null)
 				{
-					if (AIFSIdle(sender) == BehaveResult.Success)
+					if (AIFSIdle(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -200,18 +200,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFTailHit != null)
 				{
-					if (AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSTailHit != null)
 				{
-					if (AIFSTailHit(sender) == BehaveResult.Success)
+					if (AIFSTailHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -246,18 +246,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactLeftBodyHit != null)
 				{
-					if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactLeftBodyHit != null)
 				{
-					if (AIFSReactLeftBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactLeftBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -292,18 +292,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactRightBodyHit != null)
 				{
-					if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactRightBodyHit != null)
 				{
-					if (AIFSReactRightBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactRightBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -338,18 +338,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFBlock != null)
 				{
-					if (AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSBlock != null)
 				{
-					if (AIFSBlock(sender) == BehaveResult.Success)
+					if (AIFSBlock(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -384,18 +384,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFDead != null)
 				{
-					if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSDead != null)
 				{
-					if (AIFSDead(sender) == BehaveResult.Success)
+					if (AIFSDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -430,18 +430,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFVictory != null)
 				{
-					if (AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSVictory != null)
 				{
-					if (AIFSVictory(sender) == BehaveResult.Success)
+					if (AIFSVictory(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -476,18 +476,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFSpecialMove != null)
 				{
-					if (AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSSpecialMove != null)
 				{
-					if (AIFSSpecialMove(sender) == BehaveResult.Success)
+					if (AIFSSpecialMove(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -522,18 +522,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFAlignToEnemy != null)
 				{
-					if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSAlignToEnemy != null)
 				{
-					if (AIFSAlignToEnemy(sender) == BehaveResult.Success)
+					if (AIFSAlignToEnemy(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -568,18 +568,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactTimeFreeze != null)
 				{
-					if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactTimeFreeze != null)
 				{
-					if (AIFSReactTimeFreeze(sender) == BehaveResult.Success)
+					if (AIFSReactTimeFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -614,18 +614,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFReactTimeUnFreeze != null)
 				{
-					if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSReactTimeUnFreeze != null)
 				{
-					if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Success)
+					if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -660,18 +660,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFTimeFreezeAttack != null)
 				{
-					if (AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSTimeFreezeAttack != null)
 				{
-					if (AIFSTimeFreezeAttack(sender) == BehaveResult.Success)
+					if (AIFSTimeFreezeAttack(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -706,18 +706,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFWalk != null)
 				{
-					if (AIFWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSWalk != null)
 				{
-					if (AIFSWalk(sender) == BehaveResult.Success)
+					if (AIFSWalk(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -752,18 +752,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCrouch != null)
 				{
-					if (AIFCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCrouch != null)
 				{
-					if (AIFSCrouch(sender) == BehaveResult.Success)
+					if (AIFSCrouch(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -798,18 +798,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFJump != null)
 				{
-					if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSJump != null)
 				{
-					if (AIFSJump(sender) == BehaveResult.Success)
+					if (AIFSJump(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -844,18 +844,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckIdle != null)
 				{
-					if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckIdle != null)
 				{
-					if (AIFSCheckIdle(sender) == BehaveResult.Success)
+					if (AIFSCheckIdle(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -890,18 +890,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckWalk != null)
 				{
-					if (AIFCheckWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckWalk(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckWalk != null)
 				{
-					if (AIFSCheckWalk(sender) == BehaveResult.Success)
+					if (AIFSCheckWalk(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -936,18 +936,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckCrouch != null)
 				{
-					if (AIFCheckCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckCrouch(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckCrouch != null)
 				{
-					if (AIFSCheckCrouch(sender) == BehaveResult.Success)
+					if (AIFSCheckCrouch(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -982,18 +982,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckJump != null)
 				{
-					if (AIFCheckJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckJump != null)
 				{
-					if (AIFSCheckJump(sender) == BehaveResult.Success)
+					if (AIFSCheckJump(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1028,18 +1028,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckStrafe != null)
 				{
-					if (AIFCheckStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckStrafe != null)
 				{
-					if (AIFSCheckStrafe(sender) == BehaveResult.Success)
+					if (AIFSCheckStrafe(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1074,18 +1074,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFStrafe != null)
 				{
-					if (AIFStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFStrafe(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSStrafe != null)
 				{
-					if (AIFSStrafe(sender) == BehaveResult.Success)
+					if (AIFSStrafe(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1120,18 +1120,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckTailHit != null)
 				{
-					if (AIFCheckTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckTailHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckTailHit != null)
 				{
-					if (AIFSCheckTailHit(sender) == BehaveResult.Success)
+					if (AIFSCheckTailHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1166,18 +1166,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckBlock != null)
 				{
-					if (AIFCheckBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckBlock(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckBlock != null)
 				{
-					if (AIFSCheckBlock(sender) == BehaveResult.Success)
+					if (AIFSCheckBlock(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1212,18 +1212,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactRightBodyHit != null)
 				{
-					if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactRightBodyHit != null)
 				{
-					if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1258,18 +1258,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactLeftBodyHit != null)
 				{
-					if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactLeftBodyHit != null)
 				{
-					if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1304,18 +1304,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactLowerBodyHit != null)
 				{
-					if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactLowerBodyHit != null)
 				{
-					if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1350,18 +1350,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactHeadHit != null)
 				{
-					if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactHeadHit != null)
 				{
-					if (AIFSCheckReactHeadHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1396,18 +1396,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckIntro != null)
 				{
-					if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckIntro != null)
 				{
-					if (AIFSCheckIntro(sender) == BehaveResult.Success)
+					if (AIFSCheckIntro(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1442,18 +1442,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckVictory != null)
 				{
-					if (AIFCheckVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckVictory(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckVictory != null)
 				{
-					if (AIFSCheckVictory(sender) == BehaveResult.Success)
+					if (AIFSCheckVictory(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1488,18 +1488,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckSpecialMove != null)
 				{
-					if (AIFCheckSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckSpecialMove(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckSpecialMove != null)
 				{
-					if (AIFSCheckSpecialMove(sender) == BehaveResult.Success)
+					if (AIFSCheckSpecialMove(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1534,18 +1534,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckDead != null)
 				{
-					if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckDead != null)
 				{
-					if (AIFSCheckDead(sender) == BehaveResult.Success)
+					if (AIFSCheckDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1580,18 +1580,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactTimeFreeze != null)
 				{
-					if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactTimeFreeze != null)
 				{
-					if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Success)
+					if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1626,18 +1626,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckReactTimeUnFreeze != null)
 				{
-					if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckReactTimeUnFreeze != null)
 				{
-					if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Success)
+					if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1672,18 +1672,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckTimeFreezeAttack != null)
 				{
-					if (AIFCheckTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckTimeFreezeAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckTimeFreezeAttack != null)
 				{
-					if (AIFSCheckTimeFreezeAttack(sender) == BehaveResult.Success)
+					if (AIFSCheckTimeFreezeAttack(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1718,18 +1718,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFAlignToEnemyForAttack != null)
 				{
-					if (AIFAlignToEnemyForAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFAlignToEnemyForAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSAlignToEnemyForAttack != null)
 				{
-					if (AIFSAlignToEnemyForAttack(sender) == BehaveResult.Success)
+					if (AIFSAlignToEnemyForAttack(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1764,18 +1764,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckHeadHit != null)
 				{
-					if (AIFCheckHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckHeadHit != null)
 				{
-					if (AIFSCheckHeadHit(sender) == BehaveResult.Success)
+					if (AIFSCheckHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1810,18 +1810,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFHeadHit != null)
 				{
-					if (AIFHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSHeadHit != null)
 				{
-					if (AIFSHeadHit(sender) == BehaveResult.Success)
+					if (AIFSHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1856,18 +1856,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFCheckBodyHit != null)
 				{
-					if (AIFCheckBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSCheckBodyHit != null)
 				{
-					if (AIFSCheckBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1902,18 +1902,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (AIFBodyHit != null)
 				{
-					if (AIFBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (AIFSBodyHit != null)
 				{
-					if (AIFSBodyHit(sender) == BehaveResult.Success)
+					if (AIFSBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1948,18 +1948,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (DIFIsAlive != null)
 				{
-					if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (DIFSIsAlive != null)
 				{
-					if (DIFSIsAlive(sender) == BehaveResult.Success)
+					if (DIFSIsAlive(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -1994,18 +1994,18 @@ public partial class BTDinosaurAIC0T4 : Behave.Runtime.Tree
 			{
 				if (DIFIsDead != null)
 				{
-					if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if (DIFSIsDead != null)
 				{
-					if (DIFSIsDead(sender) == BehaveResult.Success)
+					if (DIFSIsDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}

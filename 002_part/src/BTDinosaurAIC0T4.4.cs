@@ -1,6 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Core;
-using Behave.Runtime.Extensions;
 
 public partial class BTDinosaurAIC0T4 : Tree
 {

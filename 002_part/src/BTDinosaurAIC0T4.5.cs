@@ -1,5 +1,3 @@
-using Behave.Unity.Assets;
-using Behave.Unity.Runtime;
 using Behave.Runtime;
 
 public partial class BTDinosaurAIC0T4 : Tree

@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Attributes;
 
 #if (UNITY_3_5 || UNITY_4_0)
 using UnityEngine;

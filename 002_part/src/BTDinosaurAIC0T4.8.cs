@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Internal;
 using UnityEngine;
 public partial class BTDinosaurAIC0T4 : global::Behave.Runtime.Tree
 {

@@ -1,8 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Tasks.Actions;
-using Behave.Runtime.Tasks.Decorators;
-using Behave.Runtime.Tasks.Composites;
-using Behave.Runtime.Tasks.Conditionals;
 
 public partial class BTDinosaurAIC0T4 : Tree {
 	public override int ActiveContext { get { return (int)activeContext; } }

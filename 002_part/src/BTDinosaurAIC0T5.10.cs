@@ -9,7 +9,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 8, init42, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 8;
-		init42 = _result != BehaveResult.Ongoing;
+		init42 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -22,7 +22,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset42(IAgent agent, Tree sender, object data)
@@ -73,7 +73,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset43(IAgent agent, Tree sender, object data)
@@ -94,7 +94,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 61, init44, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 61;
-		init44 = _result != BehaveResult.Ongoing;
+		init44 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -107,7 +107,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset44(IAgent agent, Tree sender, object data)
@@ -127,7 +127,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 2, init45, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 2;
-		init45 = _result != BehaveResult.Ongoing;
+		init45 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -140,7 +140,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset45(IAgent agent, Tree sender, object data)
@@ -191,7 +191,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset46(IAgent agent, Tree sender, object data)
@@ -212,7 +212,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 62, init47, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 62;
-		init47 = _result != BehaveResult.Ongoing;
+		init47 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -225,7 +225,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset47(IAgent agent, Tree sender, object data)
@@ -245,7 +245,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 27, init48, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 27;
-		init48 = _result != BehaveResult.Ongoing;
+		init48 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -258,7 +258,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset48(IAgent agent, Tree sender, object data)
@@ -309,7 +309,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset49(IAgent agent, Tree sender, object data)
@@ -348,7 +348,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 				}
 				// Just in case the condition node tries to return Ongoing, continue to try and evaluate the condition remainder of tick
 				init50 = false;
-				return BehaveResult.Ongoing;
+				return BehaveResult.Running;
 			}
 			
 			case BehaveResult.Failure:
@@ -366,7 +366,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 					break;
 				}
 				init50 = false;
-				return BehaveResult.Ongoing;
+				return BehaveResult.Running;
 			}
 		}
 	}
@@ -407,7 +407,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 				}
 				// Just in case the condition node tries to return Ongoing, continue to try and evaluate the condition remainder of tick
 				init51 = false;
-				return BehaveResult.Ongoing;
+				return BehaveResult.Running;
 			}
 			
 			case BehaveResult.Failure:
@@ -425,7 +425,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 					break;
 				}
 				init51 = false;
-				return BehaveResult.Ongoing;
+				return BehaveResult.Running;
 			}
 		}
 	}
@@ -479,7 +479,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset52(IAgent agent, Tree sender, object data)
@@ -500,7 +500,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 64, init53, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 64;
-		init53 = _result != BehaveResult.Ongoing;
+		init53 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -513,7 +513,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset53(IAgent agent, Tree sender, object data)
@@ -533,7 +533,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 25, init54, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 25;
-		init54 = _result != BehaveResult.Ongoing;
+		init54 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -546,7 +546,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset54(IAgent agent, Tree sender, object data)
@@ -597,7 +597,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset55(IAgent agent, Tree sender, object data)
@@ -618,7 +618,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 65, init56, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 65;
-		init56 = _result != BehaveResult.Ongoing;
+		init56 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -631,7 +631,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset56(IAgent agent, Tree sender, object data)
@@ -651,7 +651,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 39, init57, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 39;
-		init57 = _result != BehaveResult.Ongoing;
+		init57 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -664,7 +664,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset57(IAgent agent, Tree sender, object data)
@@ -715,7 +715,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset58(IAgent agent, Tree sender, object data)
@@ -736,7 +736,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 66, init59, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 66;
-		init59 = _result != BehaveResult.Ongoing;
+		init59 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -749,7 +749,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset59(IAgent agent, Tree sender, object data)
@@ -769,7 +769,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 41, init60, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 41;
-		init60 = _result != BehaveResult.Ongoing;
+		init60 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -782,7 +782,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset60(IAgent agent, Tree sender, object data)
@@ -833,7 +833,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset61(IAgent agent, Tree sender, object data)
@@ -854,7 +854,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 67, init62, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 67;
-		init62 = _result != BehaveResult.Ongoing;
+		init62 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -867,7 +867,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset62(IAgent agent, Tree sender, object data)
@@ -887,7 +887,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 
 		var _result = sender.TickAgent(agent, 43, init63, sender, string.Empty, 0f, data);
 		sender.LastTickedAction = 43;
-		init63 = _result != BehaveResult.Ongoing;
+		init63 = _result != BehaveResult.Running;
 
 		if (_result == BehaveResult.Success)
 		{
@@ -900,7 +900,7 @@ public partial class BTDinosaurAIC0T5 : Tree
 			return BehaveResult.Failure;
 		}
 
-		return BehaveResult.Ongoing;
+		return BehaveResult.Running;
 	}
 
 	void Reset63(IAgent agent, Tree sender, object data)

@@ -7,8 +7,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst20 = true;
 		SetActiveComponent(20);
 
-		Behave.Runtime.BehaveResult r20 = sender.TickAgent(agent, (int)EBehaveAction.IsNearEnemy, init20, sender, string.Empty, 0, data);
-		sender.LastTickedDecorator = (int)EBehaveAction.IsNearEnemy;
+		Behave.Runtime.BehaveResult r20 = sender.TickAgent(agent, 85, init20, sender, string.Empty, 0, data);
+		sender.LastTickedDecorator = 85;
 		 switch(r20)
 		 {
 		 case Behave.Runtime.BehaveResult.Success:
@@ -44,7 +44,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst20) return;
 		
 		init20 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.IsNearEnemy, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 85, sender, string.Empty, 0, data);
 		Reset21(agent, sender, data);
 		rst20 = false;
 	}
@@ -94,8 +94,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst22 = true;
 		SetActiveComponent(22);
 
-		Behave.Runtime.BehaveResult r22 = sender.TickAgent(agent, (int)EBehaveAction.IsFindFood, init22, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.IsFindFood;
+		Behave.Runtime.BehaveResult r22 = sender.TickAgent(agent, 64, init22, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 64;
 		init22 = r22 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r22 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -115,7 +115,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst22) return;
 		
 		init22 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.IsFindFood, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 64, sender, string.Empty, 0, data);
 		rst22 = false;
 	}
 
@@ -124,8 +124,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst23 = true;
 		SetActiveComponent(23);
 
-		Behave.Runtime.BehaveResult r23 = sender.TickAgent(agent, (int)EBehaveAction.FindLoot, init23, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.FindLoot;
+		Behave.Runtime.BehaveResult r23 = sender.TickAgent(agent, 25, init23, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 25;
 		init23 = r23 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r23 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -145,7 +145,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst23) return;
 		
 		init23 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.FindLoot, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 25, sender, string.Empty, 0, data);
 		rst23 = false;
 	}
 
@@ -195,8 +195,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst25 = true;
 		SetActiveComponent(25);
 
-		Behave.Runtime.BehaveResult r25 = sender.TickAgent(agent, (int)EBehaveAction.DoEat, init25, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.DoEat;
+		Behave.Runtime.BehaveResult r25 = sender.TickAgent(agent, 65, init25, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 65;
 		init25 = r25 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r25 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -216,7 +216,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst25) return;
 		
 		init25 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.DoEat, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 65, sender, string.Empty, 0, data);
 		rst25 = false;
 	}
 
@@ -225,8 +225,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst26 = true;
 		SetActiveComponent(26);
 
-		Behave.Runtime.BehaveResult r26 = sender.TickAgent(agent, (int)EBehaveAction.DoLoot, init26, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.DoLoot;
+		Behave.Runtime.BehaveResult r26 = sender.TickAgent(agent, 39, init26, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 39;
 		init26 = r26 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r26 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -246,7 +246,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst26) return;
 		
 		init26 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.DoLoot, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 39, sender, string.Empty, 0, data);
 		rst26 = false;
 	}
 
@@ -296,8 +296,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst28 = true;
 		SetActiveComponent(28);
 
-		Behave.Runtime.BehaveResult r28 = sender.TickAgent(agent, (int)EBehaveAction.IsFlee, init28, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.IsFlee;
+		Behave.Runtime.BehaveResult r28 = sender.TickAgent(agent, 66, init28, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 66;
 		init28 = r28 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r28 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -317,7 +317,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst28) return;
 		
 		init28 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.IsFlee, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 66, sender, string.Empty, 0, data);
 		rst28 = false;
 	}
 
@@ -326,8 +326,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst29 = true;
 		SetActiveComponent(29);
 
-		Behave.Runtime.BehaveResult r29 = sender.TickAgent(agent, (int)EBehaveAction.IsCharge, init29, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.IsCharge;
+		Behave.Runtime.BehaveResult r29 = sender.TickAgent(agent, 41, init29, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 41;
 		init29 = r29 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r29 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -347,7 +347,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst29) return;
 		
 		init29 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.IsCharge, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 41, sender, string.Empty, 0, data);
 		rst29 = false;
 	}
 
@@ -403,8 +403,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst31 = true;
 		SetActiveComponent(31);
 
-		Behave.Runtime.BehaveResult r31 = sender.TickAgent(agent, (int)EBehaveAction.DoAttack, init31, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.DoAttack;
+		Behave.Runtime.BehaveResult r31 = sender.TickAgent(agent, 36, init31, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 36;
 		init31 = r31 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r31 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -424,7 +424,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst31) return;
 		
 		init31 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.DoAttack, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 36, sender, string.Empty, 0, data);
 		rst31 = false;
 	}
 
@@ -433,8 +433,8 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		rst32 = true;
 		SetActiveComponent(32);
 
-		Behave.Runtime.BehaveResult r32 = sender.TickAgent(agent, (int)EBehaveAction.DoFlee, init32, sender, string.Empty, 0, data);
-		sender.LastTickedAction = (int)EBehaveAction.DoFlee;
+		Behave.Runtime.BehaveResult r32 = sender.TickAgent(agent, 12, init32, sender, string.Empty, 0, data);
+		sender.LastTickedAction = 12;
 		init32 = r32 == Behave.Runtime.BehaveResult.Running ? false : true;
 		if (r32 == Behave.Runtime.BehaveResult.Success)
 		{
@@ -454,7 +454,7 @@ public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 		if (!rst32) return;
 		
 		init32 = true;
-		sender.ResetAgent(agent, (int)EBehaveAction.DoFlee, sender, string.Empty, 0, data);
+		sender.ResetAgent(agent, 12, sender, string.Empty, 0, data);
 		rst32 = false;
 	}
 }

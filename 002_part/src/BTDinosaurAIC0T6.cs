@@ -1,9 +1,5 @@
 using Behave.Runtime;
 using Behave.Assets;
-using Behave.Runtime.Resources;
-using Behave.Runtime.Special;
-using Variables = Behave.Runtime.Variables;
-using DLLResources = Behave.Runtime.DLL.Resources;
 
 public partial class BTDinosaurAIC0T6 : Behave.Runtime.Tree
 {

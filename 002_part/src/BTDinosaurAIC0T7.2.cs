@@ -10,14 +10,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFIntro != null) {
-						if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSIntro != null) {
-						if (AIFSIntro(sender) == BehaveResult.Running) {
+						if (AIFSIntro(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -42,14 +42,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactHeadHit != null) {
-						if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactHeadHit != null) {
-						if (AIFSReactHeadHit(sender) == BehaveResult.Running) {
+						if (AIFSReactHeadHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -74,14 +74,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactLowerBodyHit != null) {
-						if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactLowerBodyHit != null) {
-						if (AIFSReactLowerBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSReactLowerBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -106,14 +106,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFIdle != null) {
-						if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSIdle != null) {
-						if (AIFSIdle(sender) == BehaveResult.Running) {
+						if (AIFSIdle(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -138,14 +138,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactLeftBodyHit != null) {
-						if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactLeftBodyHit != null) {
-						if (AIFSReactLeftBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSReactLeftBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -170,14 +170,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactRightBodyHit != null) {
-						if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactRightBodyHit != null) {
-						if (AIFSReactRightBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSReactRightBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -202,14 +202,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFDead != null) {
-						if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSDead != null) {
-						if (AIFSDead(sender) == BehaveResult.Running) {
+						if (AIFSDead(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -234,14 +234,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFAlignToEnemy != null) {
-						if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSAlignToEnemy != null) {
-						if (AIFSAlignToEnemy(sender) == BehaveResult.Running) {
+						if (AIFSAlignToEnemy(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -266,14 +266,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactTimeFreeze != null) {
-						if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactTimeFreeze != null) {
-						if (AIFSReactTimeFreeze(sender) == BehaveResult.Running) {
+						if (AIFSReactTimeFreeze(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -298,14 +298,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFReactTimeUnFreeze != null) {
-						if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSReactTimeUnFreeze != null) {
-						if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Running) {
+						if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -330,14 +330,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckIdle != null) {
-						if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckIdle != null) {
-						if (AIFSCheckIdle(sender) == BehaveResult.Running) {
+						if (AIFSCheckIdle(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -362,14 +362,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactRightBodyHit != null) {
-						if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactRightBodyHit != null) {
-						if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -394,14 +394,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactLeftBodyHit != null) {
-						if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactLeftBodyHit != null) {
-						if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -426,14 +426,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactLowerBodyHit != null) {
-						if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactLowerBodyHit != null) {
-						if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -458,14 +458,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactHeadHit != null) {
-						if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactHeadHit != null) {
-						if (AIFSCheckReactHeadHit(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactHeadHit(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -490,14 +490,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckIntro != null) {
-						if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckIntro != null) {
-						if (AIFSCheckIntro(sender) == BehaveResult.Running) {
+						if (AIFSCheckIntro(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -522,14 +522,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckDead != null) {
-						if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckDead != null) {
-						if (AIFSCheckDead(sender) == BehaveResult.Running) {
+						if (AIFSCheckDead(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -554,14 +554,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactTimeFreeze != null) {
-						if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactTimeFreeze != null) {
-						if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -586,14 +586,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (AIFCheckReactTimeUnFreeze != null) {
-						if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (AIFSCheckReactTimeUnFreeze != null) {
-						if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Running) {
+						if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -618,14 +618,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (DIFIsAlive != null) {
-						if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (DIFSIsAlive != null) {
-						if (DIFSIsAlive(sender) == BehaveResult.Running) {
+						if (DIFSIsAlive(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}
@@ -650,14 +650,14 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree
 				if (init) {     
 					// Invoking OnInit
 					if (DIFIsDead != null) {
-						if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running) {
+						if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					} else if (DIFSIsDead != null) {
-						if (DIFSIsDead(sender) == BehaveResult.Running) {
+						if (DIFSIsDead(sender) == BehaveResult.Failure) {
 							activeID = -1;
-							return BehaveResult.Running;
+							return BehaveResult.Failure;
 						}
 					}    
 				}

@@ -15,7 +15,7 @@ using Behave.Runtime;
 /// Set*Forward calls are the only link between a handler name and a node. Changing an id or
 /// renaming a handler therefore moves or drops that binding without any compile error.
 /// </summary>
-public class BTDinosaurAIC0T7
+public partial class BTDinosaurAIC0T7
     : Tree
 {
     /// <summary>

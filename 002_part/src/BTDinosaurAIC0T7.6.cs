@@ -187,102 +187,102 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt12 = Tick12(agent, sender, data);
                 switch (rt12) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt1 = Tick1(agent, sender, data);
                 switch (rt1) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 2:
                 var rt14 = Tick14(agent, sender, data);
                 switch (rt14) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 3:
                 var rt3 = Tick3(agent, sender, data);
                 switch (rt3) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 4:
                 var rt6 = Tick6(agent, sender, data);
                 switch (rt6) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 5:
                 var rt9 = Tick9(agent, sender, data);
                 switch (rt9) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 6:
                 var rt23 = Tick23(agent, sender, data);
                 switch (rt23) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 7:
                 var rt26 = Tick26(agent, sender, data);
                 switch (rt26) {
-                    case Behave.Runtime.BehaveResult.Success:
-                        idx0++;
-                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Failure:
+                        idx0++;
+                        if (idx0 >= 8) { Reset0(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Success:
                         Reset0(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Failure;
+                        return Behave.Runtime.BehaveResult.Success;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset0(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Success;
+        return Behave.Runtime.BehaveResult.Failure;
     }
 
     private void Reset0(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -306,30 +306,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt2 = Tick2(agent, sender, data);
                 switch (rt2) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx1++;
-                        if (idx1 >= 2) { Reset1(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx1++;
+                        if (idx1 >= 2) { Reset1(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset1(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt29 = Tick29(agent, sender, data);
                 switch (rt29) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx1++;
-                        if (idx1 >= 2) { Reset1(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx1++;
+                        if (idx1 >= 2) { Reset1(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset1(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset1(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -370,30 +370,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt4 = Tick4(agent, sender, data);
                 switch (rt4) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx3++;
-                        if (idx3 >= 2) { Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx3++;
+                        if (idx3 >= 2) { Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset3(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt5 = Tick5(agent, sender, data);
                 switch (rt5) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx3++;
-                        if (idx3 >= 2) { Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx3++;
+                        if (idx3 >= 2) { Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset3(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset3(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -457,30 +457,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt7 = Tick7(agent, sender, data);
                 switch (rt7) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx6++;
-                        if (idx6 >= 2) { Reset6(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx6++;
+                        if (idx6 >= 2) { Reset6(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset6(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt8 = Tick8(agent, sender, data);
                 switch (rt8) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx6++;
-                        if (idx6 >= 2) { Reset6(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx6++;
+                        if (idx6 >= 2) { Reset6(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset6(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset6(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset6(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -544,30 +544,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt10 = Tick10(agent, sender, data);
                 switch (rt10) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx9++;
-                        if (idx9 >= 2) { Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx9++;
+                        if (idx9 >= 2) { Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset9(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt11 = Tick11(agent, sender, data);
                 switch (rt11) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx9++;
-                        if (idx9 >= 2) { Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx9++;
+                        if (idx9 >= 2) { Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset9(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset9(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -631,30 +631,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt13 = Tick13(agent, sender, data);
                 switch (rt13) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx12++;
-                        if (idx12 >= 2) { Reset12(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx12++;
+                        if (idx12 >= 2) { Reset12(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset12(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt30 = Tick30(agent, sender, data);
                 switch (rt30) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx12++;
-                        if (idx12 >= 2) { Reset12(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx12++;
+                        if (idx12 >= 2) { Reset12(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset12(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset12(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset12(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -695,30 +695,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt15 = Tick15(agent, sender, data);
                 switch (rt15) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx14++;
-                        if (idx14 >= 2) { Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx14++;
+                        if (idx14 >= 2) { Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset14(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt16 = Tick16(agent, sender, data);
                 switch (rt16) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx14++;
-                        if (idx14 >= 2) { Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx14++;
+                        if (idx14 >= 2) { Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset14(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset14(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset14(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -782,30 +782,30 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
             case 0:
                 var rt18 = Tick18(agent, sender, data);
                 switch (rt18) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx17++;
-                        if (idx17 >= 2) { Reset17(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx17++;
+                        if (idx17 >= 2) { Reset17(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset17(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
             case 1:
                 var rt19 = Tick19(agent, sender, data);
                 switch (rt19) {
-                    case Behave.Runtime.BehaveResult.Failure:
-                        idx17++;
-                        if (idx17 >= 2) { Reset17(agent, sender, data); return Behave.Runtime.BehaveResult.Failure; }
-                        return Behave.Runtime.BehaveResult.Running;
                     case Behave.Runtime.BehaveResult.Success:
+                        idx17++;
+                        if (idx17 >= 2) { Reset17(agent, sender, data); return Behave.Runtime.BehaveResult.Success; }
+                        return Behave.Runtime.BehaveResult.Running;
+                    case Behave.Runtime.BehaveResult.Failure:
                         Reset17(agent, sender, data);
-                        return Behave.Runtime.BehaveResult.Success;
+                        return Behave.Runtime.BehaveResult.Failure;
                 }
                 return Behave.Runtime.BehaveResult.Running;
         }
         Reset17(agent, sender, data);
-        return Behave.Runtime.BehaveResult.Failure;
+        return Behave.Runtime.BehaveResult.Success;
     }
 
     private void Reset17(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
@@ -822,7 +822,7 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
         var result18 = sender.TickAgent(agent, 84, init18, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 84;
         switch (result18) {
-            case Behave.Runtime.BehaveResult.Failure:
+            case Behave.Runtime.BehaveResult.Success:
                 var rt20 = Tick0(agent, sender, data);
                 switch (rt20) {
                     case Behave.Runtime.BehaveResult.Success:
@@ -834,9 +834,9 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
                 }
                 init18 = false;
                 return Behave.Runtime.BehaveResult.Running;
-            case Behave.Runtime.BehaveResult.Success:
+            case Behave.Runtime.BehaveResult.Failure:
                 Reset18(agent, sender, data);
-                return Behave.Runtime.BehaveResult.Failure;
+                return Behave.Runtime.BehaveResult.Success;
             default:
                 var rt22 = Tick0(agent, sender, data);
                 switch (rt22) {
@@ -864,7 +864,7 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
         var result19 = sender.TickAgent(agent, 85, init19, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 85;
         switch (result19) {
-            case Behave.Runtime.BehaveResult.Failure:
+            case Behave.Runtime.BehaveResult.Success:
                 var rt21 = Tick20(agent, sender, data);
                 switch (rt21) {
                     case Behave.Runtime.BehaveResult.Success:
@@ -876,9 +876,9 @@ public partial class BTDinosaurAIC0T7 : Behave.Runtime.Tree {
                 }
                 init19 = false;
                 return Behave.Runtime.BehaveResult.Running;
-            case Behave.Runtime.BehaveResult.Success:
+            case Behave.Runtime.BehaveResult.Failure:
                 Reset19(agent, sender, data);
-                return Behave.Runtime.BehaveResult.Failure;
+                return Behave.Runtime.BehaveResult.Success;
             default:
                 var rt23 = Tick20(agent, sender, data);
                 switch (rt23) {

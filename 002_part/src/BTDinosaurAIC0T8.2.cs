@@ -14,18 +14,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFAlignToEnemy != null)
 				{
-					if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFAlignToEnemy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSAlignToEnemy != null)
 				{
-					if (AIFSAlignToEnemy(sender) == BehaveResult.Success)
+					if (AIFSAlignToEnemy(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -53,18 +53,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactTimeFreeze != null)
 				{
-					if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactTimeFreeze != null)
 				{
-					if (AIFSReactTimeFreeze(sender) == BehaveResult.Success)
+					if (AIFSReactTimeFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -92,18 +92,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactTimeUnFreeze != null)
 				{
-					if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactTimeUnFreeze != null)
 				{
-					if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Success)
+					if (AIFSReactTimeUnFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -131,18 +131,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactRightBodyHit != null)
 				{
-					if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactRightBodyHit != null)
 				{
-					if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactRightBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -170,18 +170,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactLeftBodyHit != null)
 				{
-					if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactLeftBodyHit != null)
 				{
-					if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactLeftBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -209,18 +209,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactLowerBodyHit != null)
 				{
-					if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactLowerBodyHit != null)
 				{
-					if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactLowerBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -248,18 +248,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactHeadHit != null)
 				{
-					if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactHeadHit != null)
 				{
-					if (AIFSCheckReactHeadHit(sender) == BehaveResult.Success)
+					if (AIFSCheckReactHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -287,18 +287,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckIntro != null)
 				{
-					if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckIntro != null)
 				{
-					if (AIFSCheckIntro(sender) == BehaveResult.Success)
+					if (AIFSCheckIntro(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -326,18 +326,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckDead != null)
 				{
-					if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckDead != null)
 				{
-					if (AIFSCheckDead(sender) == BehaveResult.Success)
+					if (AIFSCheckDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -365,18 +365,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactTimeFreeze != null)
 				{
-					if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactTimeFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactTimeFreeze != null)
 				{
-					if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Success)
+					if (AIFSCheckReactTimeFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -404,18 +404,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckReactTimeUnFreeze != null)
 				{
-					if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckReactTimeUnFreeze(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckReactTimeUnFreeze != null)
 				{
-					if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Success)
+					if (AIFSCheckReactTimeUnFreeze(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -443,18 +443,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (DIFIsDead != null)
 				{
-					if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (DIFIsDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(DIFSIsDead != null)
 				{
-					if (DIFSIsDead(sender) == BehaveResult.Success)
+					if (DIFSIsDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -482,18 +482,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactHeadHit != null)
 				{
-					if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactHeadHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactHeadHit != null)
 				{
-					if (AIFSReactHeadHit(sender) == BehaveResult.Success)
+					if (AIFSReactHeadHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -521,18 +521,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactLowerBodyHit != null)
 				{
-					if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactLowerBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactLowerBodyHit != null)
 				{
-					if (AIFSReactLowerBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactLowerBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -560,18 +560,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactLeftBodyHit != null)
 				{
-					if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactLeftBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactLeftBodyHit != null)
 				{
-					if (AIFSReactLeftBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactLeftBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -599,18 +599,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFReactRightBodyHit != null)
 				{
-					if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFReactRightBodyHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSReactRightBodyHit != null)
 				{
-					if (AIFSReactRightBodyHit(sender) == BehaveResult.Success)
+					if (AIFSReactRightBodyHit(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -638,18 +638,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (DIFIsAlive != null)
 				{
-					if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (DIFIsAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(DIFSIsAlive != null)
 				{
-					if (DIFSIsAlive(sender) == BehaveResult.Success)
+					if (DIFSIsAlive(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -677,18 +677,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFIntro != null)
 				{
-					if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFIntro(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSIntro != null)
 				{
-					if (AIFSIntro(sender) == BehaveResult.Success)
+					if (AIFSIntro(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -716,18 +716,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFIdle != null)
 				{
-					if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSIdle != null)
 				{
-					if (AIFSIdle(sender) == BehaveResult.Success)
+					if (AIFSIdle(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -755,18 +755,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFDead != null)
 				{
-					if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFDead(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSDead != null)
 				{
-					if (AIFSDead(sender) == BehaveResult.Success)
+					if (AIFSDead(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -794,18 +794,18 @@ public partial class BTDinosaurAIC0T8 : Tree
 					{
 						if (AIFCheckIdle != null)
 				{
-					if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+					if (AIFCheckIdle(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else if(AIFSCheckIdle != null)
 				{
-					if (AIFSCheckIdle(sender) == BehaveResult.Success)
+					if (AIFSCheckIdle(sender) == BehaveResult.Failure)
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}

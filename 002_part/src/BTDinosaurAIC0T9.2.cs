@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Asset;
 using UnityEngine;
 
 public partial class BTDinosaurAIC0T9 : Tree

@@ -278,7 +278,7 @@ public class AnkylosaurusDinosaurAIAgent : DinosaurAIAgent
 
 	public override void Initialize()
 	{
-		Init(BLDinosaurAI.TreeType.AnkylosaurusDinosaurBrain);
+		Init(BLDinosaurAI.TreeType.DinosaurAI_AnkylosaurusAIControlledBehaviorTree);
 		DoIntro();
 	}
 
@@ -668,7 +668,7 @@ public class AnkylosaurusDinosaurAIAgent : DinosaurAIAgent
 
 	public Behave.Runtime.BehaveResult TickCanSpecialMoveAction(Behave.Runtime.Tree sender)
 	{
-		return (this._desiredState == AnkylosaurusDinosaurState.SpecialMove) ? Behave.Runtime.BehaveResult.Success : Behave.Runtime.BehaveResult.Failure;
+		return (this._plannedAttackState == AnkylosaurusDinosaurState.SpecialMove) ? Behave.Runtime.BehaveResult.Success : Behave.Runtime.BehaveResult.Failure;
 	}
 
 	public Behave.Runtime.BehaveResult InitSpecialMoveAction(Behave.Runtime.Tree sender)

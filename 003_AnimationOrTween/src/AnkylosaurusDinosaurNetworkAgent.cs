@@ -208,7 +208,7 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 
 	public override void Initialize()
 	{
-		Init(BLDinosaurAI.TreeType.Dinosaur_1);
+		Init(BLDinosaurAI.TreeType.DinosaurAI_AnkylosaurusNetworkControlledBehaviorTree);
 		DoIntro();
 	}
 	//--------------------------------------------------------------------------------------------

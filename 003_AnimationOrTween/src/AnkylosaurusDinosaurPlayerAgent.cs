@@ -200,7 +200,7 @@ public class AnkylosaurusDinosaurPlayerAgent : DinosaurPlayerAgent {
 
 	#region Actions And Decorators
 	public override void Initialize() {
-		base.Init(BLDinosaurAI.TreeType.Player);
+		base.Init(BLDinosaurAI.TreeType.DinosaurAI_AnkylosaurusPlayerControlledBehaviorTree);
 		base.DoIntro();
 	}
 

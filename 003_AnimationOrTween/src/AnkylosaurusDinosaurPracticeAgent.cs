@@ -41,7 +41,7 @@ public class AnkylosaurusDinosaurPracticeAgent : DinosaurPracticeAgent
 
     public override void Initialize()
     {
-        base.Init(BLDinosaurAI.TreeType.Ankylosaurus);
+        base.Init(BLDinosaurAI.TreeType.DinosaurAI_AnkylosaurusPracticeControlledBehaviorTree);
         DoIntro();
     }
 

@@ -81,7 +81,7 @@ public class AttackResolutionController : MonoBehaviour
         {
             case DinosaurType.Ankylosaurus:
                 {
-                    switch (dinosaurState)
+                    switch ((int)dinosaurState)
                     {
                         case DinosaurState.HeadHit:
                             {
@@ -116,7 +116,7 @@ public class AttackResolutionController : MonoBehaviour
                 }
             case DinosaurType.TRex:
                 {
-                    switch (dinosaurState)
+                    switch ((int)dinosaurState)
                     {
                         case DinosaurState.HeadHit:
                             {
@@ -157,7 +157,7 @@ public class AttackResolutionController : MonoBehaviour
                 }
             case DinosaurType.Triceratops:
                 {
-                    switch (dinosaurState)
+                    switch ((int)dinosaurState)
                     {
                         case DinosaurState.HeadHit:
                             {
@@ -192,7 +192,7 @@ public class AttackResolutionController : MonoBehaviour
                 }
             case DinosaurType.Velociraptor:
                 {
-                    switch (dinosaurState)
+                    switch ((int)dinosaurState)
                     {
                         case DinosaurState.HeadHit:
                             {

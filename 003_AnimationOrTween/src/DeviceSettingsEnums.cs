@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Behave.Unity.Runtime;
 using Behave.Runtime;
 
 #region DeviceSettings Enums
@@ -15,7 +14,8 @@ public enum GraphicsQuality
 {
     Low = 0,
     Medium = 1,
-    High = 2
+    High = 2,
+    None = 3
 }
 #endregion
 

@@ -1,12 +1,7 @@
 using UnityEngine;
 
-using Behave.Runtime.Controls;
-using Behave.Runtime.Controls.Data;
-using Behave.Runtime.Integration.Mutators;
-using Behave.Unity.Runtime;
 using Behave.Runtime;
 
-using Vectrosity;
 
 public enum DinosaurAddOn
 {

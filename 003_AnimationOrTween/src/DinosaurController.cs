@@ -75,7 +75,7 @@ public abstract class DinosaurController : MonoBehaviour
             _persistenceManager = new PersistenceManager();
             _gameSettings = _persistenceManager.GetGameOptions();
 
-            if (_gameSettings.GraphicsQuality == GraphicsQualityType.Low)
+            if (_gameSettings.GraphicsQuality == GraphicsQuality.Low)
             {
                 _isLightProbesEnabled = false;
             }

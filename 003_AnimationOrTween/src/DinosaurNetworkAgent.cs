@@ -33,8 +33,9 @@ public abstract class DinosaurNetworkAgent : DinosaurAgent
 	public string PlayerId 
 		{ get { return _playerId; } set { _playerId = value; } }
 	
-	private void Start()
+	protected override void Start()
 	{
+		base.Start();
 	}
 	
 	protected override void Update()

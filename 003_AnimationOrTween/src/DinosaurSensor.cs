@@ -89,7 +89,7 @@ public class DinosaurSensor : MonoBehaviour
 		else if(_enemyAgent.State == DinosaurState.Walk)
 		{
 			_senseResult.CurrentEnemyMove = 
-				(_curDistance < _prevDistance) ? SensedMove.WalkTowards : SensedMove.WalkBack;
+				(_curDistance < _prevDistance) ? SensedMove.WalkTowards : SensedMove.WalkAway;
 		}
 		else if (_enemyAgent.State == DinosaurState.Block)
 		{

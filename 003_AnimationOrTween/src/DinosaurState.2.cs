@@ -26,6 +26,12 @@ public class DinosaurState
 	private const int kTimeFreezeAttack	= 15;	// State-TimeFreezeAttack
 	private const int kNumStates 		= 16;
 	
+	// Codes of the four attack states of every species (17-20)
+	public const int HeadHit			= 17;	// e.g. Bite
+	public const int BodyHit			= 18;	// e.g. ClawFeet
+	public const int TailHit			= 19;	// e.g. ClawArms
+	public const int SpecialMove		= 20;
+	
 	// <summary>
 	// Returns the state representing 
 	// the Dinosaur being in an idle
@@ -251,6 +257,14 @@ public class DinosaurState
 			_cachedObjects[cacheKey] = cachedState;
 		}
 		return cachedState;
+	}
+	
+	// <summary>
+	// Gives the state's code, e.g. to switch over the attack states
+	// </summary>
+	public static explicit operator int (DinosaurState x)
+	{
+		return x.State;
 	}
 	
 	// <summary>

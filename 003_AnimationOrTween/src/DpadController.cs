@@ -1,6 +1,4 @@
 using System;
-using DinosaurRevolution;
-using DinosaurRevolution.AI;
 using UnityEngine;
 
 

@@ -132,6 +132,7 @@ public enum MultiPlayerNetworkMode
 
 public enum MultiPlayerGameType
 { 
+   None = 0,
    OneOnOne =1,
    TwoOnOne = 2,
    TwoOnTwo = 3

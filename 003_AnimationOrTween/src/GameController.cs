@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Scripts.Common;
 using UnityEngine;
 
 public class GameController : MonoBehaviour
@@ -165,6 +164,10 @@ public class GameController : MonoBehaviour
         int teamLen = myTeam.Count;
 
         PersistenceManager pm = new PersistenceManager();
+
+        _gameState.FightBonusTeeth = 0;
+        _gameState.FightDefenseTeeth = 0;
+        _gameState.FightOffenseTeeth = 0;
 
         if (isMultiPlayer)
         {
@@ -339,9 +342,6 @@ public class GameController : MonoBehaviour
                 PlayerStats playerStats = pm.GetPlayerStats();
 
                 _gameState.AvailableTeeth = playerStats.AvailableTeeth;
-                _gameState.FightBonusTeeth = 0;
-                _gameState.FightDefenseTeeth = 0;
-                _gameState.FightOffenseTeeth = 0;
             }
 
             _myDino.Agent.RequestSlowMotionEnter += new EventHandler<EventArgs>(DinosaurAgent_RequestSlowMotionEnter);

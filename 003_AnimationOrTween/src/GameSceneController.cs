@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections;
-using DinosaurRPG.Install;
 using System.Collections.Generic;
 
 public class TempState
@@ -265,7 +264,7 @@ public class GameSceneController : MonoBehaviour
 		{
 				string dialogContext = eventArgs.Context.ToString ();
 				if (dialogContext == "PauseMainMenu") {
-						if (eventArgs.DialogResult == DialogResult.Ok) {
+						if (eventArgs.DialogResult == DialogResult.Yes) {
 								PauseMenuController.Hide ();
 								if (_gameState.IsMultiPlayer) {
 										DeregisterMultiPlayerEventHandlers ();
@@ -281,7 +280,7 @@ public class GameSceneController : MonoBehaviour
 								OnSceneDismissed (e);
 						}
 				} else if (dialogContext == "PauseRestart") {
-						if (eventArgs.DialogResult == DialogResult.Ok) {
+						if (eventArgs.DialogResult == DialogResult.Yes) {
 								PauseMenuController.Hide ();
 								GameController.RestartGame ();
 								if (_gameState.IsMultiPlayer) {

@@ -20,7 +20,7 @@ public class GameState {
 	public GameState() {
 		_multiPlayerNetworkMode = MultiPlayerNetworkMode.JoinGame;
 		_multiPlayerGameType = MultiPlayerGameType.None;
-		_selectedLevel = Level.One;
+		_selectedLevel = Level.DarkForest;
 		_selectedSpecialPower = SpecialPower.None;
 		_fightBonusTeeth = 0;
 		_fightOffenseTeeth = 0;

@@ -3,11 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Behave.Runtime;
-using Behave.Engine;
-using DinosaurAI.Helpers;
-using P31.RestKit;
-using Zentevio.Controller;
-using Zentevio;
 
 public class HUDController : MonoBehaviour
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DinosaurAI.Helpers;
 using Behave.Runtime;
 using UnityEngine;
-using Zentevio;
-using Zentevio.Controller;
 
 public class MoveListController : ScreenController
 {

@@ -21,7 +21,7 @@ public class NetworkHelper
     /// <returns>The name of the localhost</returns>
     public static string GetLocalHostName()
     {
-        DFDeviceInfo deviceInfo = null;
+        DFDeviceInfo deviceInfo;
 
         deviceInfo = new DFDeviceInfo();
         deviceInfo.DeviceName = "DinosaurFightClub";

@@ -237,7 +237,7 @@ public class TrexDinosaurAIAgent : DinosaurAIAgent
 
     public override void Initialize()
     {
-        Init(BLDinosaurAI.TreeType.Trex);
+        Init(BLDinosaurAI.TreeType.DinosaurAI_TrexAIControlledBehaviorTree);
 
         DoIntro();
     }
@@ -654,7 +654,7 @@ public class TrexDinosaurAIAgent : DinosaurAIAgent
 
     public BehaveResult TickCanSpecialMoveAction(Tree sender)
     {
-        if (_desiredState != TrexDinosaurState.SpecialMove)
+        if (_plannedAttackState != TrexDinosaurState.SpecialMove)
         {
             return BehaveResult.Failure;
         }

@@ -224,7 +224,7 @@ public class TrexDinosaurNetworkAgent : DinosaurNetworkAgent
 
     public override void Initialize()
     {
-        Init(BLDinosaurAI.TreeType.TREE_TYPE_TREX);
+        Init(BLDinosaurAI.TreeType.DinosaurAI_TrexNetworkControlledBehaviorTree);
         DoIntro();
     }
 
@@ -504,7 +504,7 @@ public class TrexDinosaurNetworkAgent : DinosaurNetworkAgent
         return (_desiredState == DinosaurState.ReactLowerBodyHit) ? BehaveResult.Success : BehaveResult.Failure;
     }
 
-    public BehaveResult InitReactionJumpAction(Tree sender)
+    public BehaveResult InitReactLowerBodyHitAction(Tree sender)
     {
         _reactLowerBodyHitStateEnterTime = _timer.Time;
         State = DinosaurState.ReactLowerBodyHit;

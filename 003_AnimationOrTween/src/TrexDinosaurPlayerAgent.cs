@@ -229,7 +229,7 @@ public class TrexDinosaurPlayerAgent : DinosaurPlayerAgent {
 
 	public override void Initialize()
 	{
-		base.Init(BLDinosaurAI.TreeType.Trex);
+		base.Init(BLDinosaurAI.TreeType.DinosaurAI_TrexPlayerControlledBehaviorTree);
 		base.DoIntro();
 	}
 
@@ -616,7 +616,7 @@ public class TrexDinosaurPlayerAgent : DinosaurPlayerAgent {
 		return _desiredState == DinosaurState.ReactLowerBodyHit ? BehaveResult.Success : BehaveResult.Failure;
 	}
 	
-	public BehaveResult InitReactionJumpAction(Behave.Runtime.Tree sender)
+	public BehaveResult InitReactLowerBodyHitAction(Behave.Runtime.Tree sender)
 	{
 		_reactLowerBodyHitStateEnterTime = _timer.Time;
 

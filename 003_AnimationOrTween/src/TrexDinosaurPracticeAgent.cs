@@ -54,7 +54,7 @@ public class TrexDinosaurPracticeAgent : DinosaurPracticeAgent
     #region IDinosaurAI
     public override void Initialize()
     {
-        Init(BLDinosaurAI.TreeType.Trex);
+        Init(BLDinosaurAI.TreeType.DinosaurAI_TrexPracticeControlledBehaviorTree);
         DoIntro();
     }
     #endregion
@@ -183,7 +183,7 @@ public class TrexDinosaurPracticeAgent : DinosaurPracticeAgent
         return _desiredState == TrexDinosaurState.ReactLowerBodyHit ? BehaveResult.Success : BehaveResult.Failure;
     }
 
-    public BehaveResult InitReactionJumpAction(Tree sender)
+    public BehaveResult InitReactLowerBodyHitAction(Tree sender)
     {
         _reactLowerBodyHitStateEnterTime = _timer.Time;
         State = TrexDinosaurState.ReactLowerBodyHit;

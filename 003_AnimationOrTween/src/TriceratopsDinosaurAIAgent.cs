@@ -258,7 +258,7 @@ public class TriceratopsDinosaurAIAgent : DinosaurAIAgent
 
     public override void Initialize()
     {
-        base.Init(BLDinosaurAI.TreeType.Triceratops);
+        base.Init(BLDinosaurAI.TreeType.DinosaurAI_TriceratopsAIControlledBehaviorTree);
         DoIntro();
     }
     #region Behave Action Methods

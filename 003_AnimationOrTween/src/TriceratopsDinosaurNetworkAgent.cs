@@ -214,7 +214,7 @@ public class TriceratopsDinosaurNetworkAgent : DinosaurNetworkAgent
 
 		public override void Initialize ()
 		{
-				base.Init (BLDinosaurAI.TreeType.Triceratops);
+				base.Init (BLDinosaurAI.TreeType.DinosaurAI_TriceratopsNetworkControlledBehaviorTree);
 				DoIntro ();
 		}
 

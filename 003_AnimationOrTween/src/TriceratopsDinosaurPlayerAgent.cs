@@ -193,7 +193,7 @@
         }
 
         public override void Initialize() {
-            base.Init(BLDinosaurAI.TreeType.Triceratops);
+            base.Init(BLDinosaurAI.TreeType.DinosaurAI_TriceratopsPlayerControlledBehaviorTree);
             DoIntro();
         }
 

@@ -85,7 +85,7 @@ public class TriceratopsDinosaurPracticeAgent : DinosaurPracticeAgent
 	/// </summary>
 	public override void Initialize()
 	{
-		Init(BLDinosaurAI.TreeType.TriceratopsDinosaurAI);	// Init the behavior tree
+		Init(BLDinosaurAI.TreeType.DinosaurAI_TriceratopsPracticeControlledBehaviorTree);	// Init the behavior tree
 		DoIntro();  										// Runs when the creature is created
 	}
 	

@@ -260,7 +260,7 @@ public class VelociraptorDinosaurAIAgent : DinosaurAIAgent
 	
 	public override void Initialize()
 	{
-		this.Init(BLDinosaurAI.TreeType.VelociraptorDinosaurAI);
+		this.Init(BLDinosaurAI.TreeType.DinosaurAI_VelociraptorAIControlledBehaviorTree);
 		this.DoIntro();
 	}
 			
@@ -808,7 +808,7 @@ public class VelociraptorDinosaurAIAgent : DinosaurAIAgent
 
 	public Behave.Runtime.BehaveResult TickCanSpecialMoveAction(Behave.Runtime.Tree sender)
 	{
-		if (this._desiredState == VelociraptorDinosaurState.SpecialMove)
+		if (this._plannedAttackState == VelociraptorDinosaurState.SpecialMove)
 		{
 			return Behave.Runtime.BehaveResult.Success;
 		}

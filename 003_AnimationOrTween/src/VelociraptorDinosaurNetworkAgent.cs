@@ -204,7 +204,7 @@ public class VelociraptorDinosaurNetworkAgent : DinosaurNetworkAgent
 
 	public override void Initialize()
 	{
-		base.Init(BLDinosaurAI.TreeType.BipedFSM);
+		base.Init(BLDinosaurAI.TreeType.DinosaurAI_VelociraptorNetworkControlledBehaviorTree);
 		DoIntro();
 	}
 
@@ -511,7 +511,7 @@ public class VelociraptorDinosaurNetworkAgent : DinosaurNetworkAgent
 		return (_desiredState == DinosaurState.ReactLowerBodyHit) ? BehaveResult.Success : BehaveResult.Failure;
 	}
 	
-	public BehaveResult InitReactionJumpAction(Tree sender)
+	public BehaveResult InitReactLowerBodyHitAction(Tree sender)
 	{
 		_reactLowerBodyHitStateEnterTime = _timer.Time;
 		State = DinosaurState.ReactLowerBodyHit;

@@ -219,7 +219,7 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 
 	public override void Initialize()
 	{
-		base.Init(BLDinosaurAI.TreeType.Velociraptor);
+		base.Init(BLDinosaurAI.TreeType.DinosaurAI_VelociraptorPlayerControlledBehaviorTree);
 		base.DoIntro();
 	}
 
@@ -662,7 +662,7 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 		return _desiredState == DinosaurState.ReactLowerBodyHit ? BehaveResult.Success : BehaveResult.Failure;
 	}
 
-	public BehaveResult InitReactionJumpAction(Tree sender)
+	public BehaveResult InitReactLowerBodyHitAction(Tree sender)
 	{
 		_reactLowerBodyHitStateEnterTime = _timer.Time;
 

@@ -66,7 +66,7 @@ protected override DinosaurState TranslateMoveToState(MoveType moveType)
 #region DinosaurPracticeAgent methods
 public override void Initialize()
 {
-	Init(BLDinosaurAI.TreeType.DinofightPractice_Practice);
+	Init(BLDinosaurAI.TreeType.DinosaurAI_VelociraptorPracticeControlledBehaviorTree);
 	DoIntro();
 }
 #endregion
@@ -292,7 +292,7 @@ public Behave.Runtime.BehaveResult TickCheckReactLowerBodyHitAction(Behave.Runti
 /// </summary>
 /// <returns>The react lower body hit action node result.</returns>
 /// <param name="sender">Sender.</param>
-public Behave.Runtime.BehaveResult InitReactionJumpAction(Behave.Runtime.Tree sender)
+public Behave.Runtime.BehaveResult InitReactLowerBodyHitAction(Behave.Runtime.Tree sender)
 {
 	_reactLowerBodyHitStateEnterTime = _timer.Time;
 	

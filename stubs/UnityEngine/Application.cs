@@ -1,0 +1,94 @@
+// Stand-in for the Unity engine: Application, Screen, Input and Resources.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer }
+    public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+
+    public static class Application
+    {
+        public static int loadedLevel { get; internal set; }
+        public static void LoadLevel(int index) => Engine.LoadLevel(index);
+        public static string persistentDataPath { get { Directory.CreateDirectory(Engine.PersistentDataPath); return Engine.PersistentDataPath; } }
+        public static RuntimePlatform platform => OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : RuntimePlatform.LinuxPlayer;
+        public static bool isEditor => false;
+        public static NetworkReachability internetReachability => Engine.InternetReachability;
+        public static void CaptureScreenshot(string filename)
+            => File.WriteAllBytes(Path.Combine(persistentDataPath, filename), Png.Blank(Screen.width, Screen.height));
+    }
+
+    public static class SleepTimeout
+    {
+        public const int NeverSleep = -1, SystemSetting = -2;
+    }
+
+    public static class Screen
+    {
+        public static int width { get; internal set; } = 800;
+        public static int height { get; internal set; } = 480;
+        public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+    }
+
+    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+
+    public struct Touch
+    {
+        public int fingerId { get; set; }
+        public Vector2 position { get; set; }
+        public TouchPhase phase { get; set; }
+    }
+
+    public enum KeyCode
+    {
+        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
+        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
+        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+        UpArrow = 273, DownArrow, RightArrow, LeftArrow, Menu = 319,
+    }
+
+    // Headless input: no touches, no mouse buttons; axes and key presses come from Engine.SetAxis/PressKey.
+    public static class Input
+    {
+        public static int touchCount => 0;
+        public static Touch[] touches => Array.Empty<Touch>();
+        public static Touch GetTouch(int index) => throw new ArgumentOutOfRangeException(nameof(index), "Index out of bounds.");
+        public static Vector3 mousePosition => Vector3.zero;
+        public static bool GetMouseButton(int button) => false;
+        public static bool GetMouseButtonUp(int button) => false;
+        public static bool GetKeyDown(KeyCode key) => Engine.keysDown.Contains(key);
+        public static float GetAxis(string axisName) => Engine.axes.TryGetValue(axisName, out var v) ? v : 0f;
+        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
+    }
+
+    // Registered prefabs by name (Engine.RegisterPrefab); art of any other kind is a blank placeholder.
+    public static class Resources
+    {
+        public static Object Load(string path) => Load(path, typeof(Object));
+        public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            var type = systemTypeInstance ?? typeof(Object);
+            var prefab = Engine.Prefab(path);
+            if (prefab != null) return typeof(Component).IsAssignableFrom(type) ? prefab.GetComponent(type) : type.IsInstanceOfType(prefab) ? prefab : null;
+            if (type == typeof(Object) || type == typeof(GameObject)) return null;
+            if (Engine.assets.TryGetValue((path, type), out var asset)) return asset;
+            if (typeof(Component).IsAssignableFrom(type))
+            {
+                Engine.prefabMode++;
+                try { asset = new GameObject(path).AddComponent(type); }
+                finally { Engine.prefabMode--; }
+            }
+            else if (type == typeof(Shader)) asset = Shader.Find(path);
+            else if (type == typeof(Texture)) asset = new Texture2D(2, 2);
+            else if (type.IsAbstract || !typeof(Object).IsAssignableFrom(type)) return null;
+            else asset = (Object)Activator.CreateInstance(type);
+            asset.name = path;
+            return Engine.assets[(path, type)] = asset;
+        }
+        public static void UnloadAsset(Object assetToUnload) { }
+        public static void UnloadUnusedAssets() { }
+    }
+}

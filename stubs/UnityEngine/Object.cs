@@ -1,0 +1,233 @@
+// Stand-in for the Unity engine: the object model (Object, GameObject, Component, Behaviour, MonoBehaviour).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
+    public class Object
+    {
+        internal bool destroyed;
+        public string name { get; set; }
+
+        public override bool Equals(object o) => this == o as Object;
+        public override int GetHashCode() => base.GetHashCode();
+        public override string ToString() => name + " (" + GetType().Name + ")";
+        public int GetInstanceID() => base.GetHashCode();
+        internal Object MemberwiseCopy() { var o = (Object)MemberwiseClone(); o.destroyed = false; return o; }
+
+        static bool IsNull(Object o) => ReferenceEquals(o, null) || o.destroyed;
+        public static bool operator ==(Object a, Object b)
+        {
+            bool an = IsNull(a), bn = IsNull(b);
+            return an || bn ? an && bn : ReferenceEquals(a, b);
+        }
+        public static bool operator !=(Object a, Object b) => !(a == b);
+        public static implicit operator bool(Object o) => !IsNull(o);
+
+        public static void Destroy(Object obj) => Destroy(obj, 0f);
+        public static void Destroy(Object obj, float t) { if (!IsNull(obj)) Engine.DestroyLater(obj, t); }
+        public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) Engine.DestroyNow(obj); }
+        public static void DontDestroyOnLoad(Object target)
+        {
+            var go = target as GameObject ?? (target as Component)?.gameObject;
+            if (go != null) go.transform.root.gameObject.dontDestroy = true;
+        }
+
+        public static Object FindObjectOfType(Type type) => Engine.FindObjects(type).FirstOrDefault();
+        public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T));
+        public static Object[] FindObjectsOfType(Type type) => Engine.FindObjects(type).ToArray();
+        public static T[] FindObjectsOfType<T>() where T : Object => Engine.FindObjects(typeof(T)).Cast<T>().ToArray();
+
+        public static Object Instantiate(Object original) => Engine.Clone(original, null, default);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Engine.Clone(original, position, rotation);
+        public static T Instantiate<T>(T original) where T : Object => (T)Engine.Clone(original, null, default);
+    }
+
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> components = new List<Component>();
+        internal bool isPrefab, dontDestroy, on = true;
+        public string tag = "Untagged";
+        public int layer;
+        public Transform transform { get; }
+
+        public GameObject() : this("New Game Object") { }
+        public GameObject(string name)
+        {
+            this.name = name;
+            isPrefab = Engine.prefabMode > 0;
+            transform = new Transform();
+            Attach(transform);
+            if (!isPrefab) Engine.objects.Add(this);
+        }
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (var t in components) AddComponent(t);
+        }
+
+        public GameObject gameObject => this;
+        public Animation animation => GetComponent<Animation>();
+        public bool activeSelf => on;
+        public bool activeInHierarchy
+        {
+            get { for (var t = transform; t != null; t = t.parentT) if (!t.gameObject.on) return false; return !destroyed; }
+        }
+        public void SetActive(bool value)
+        {
+            if (on == value) return;
+            bool before = activeInHierarchy;
+            on = value;
+            if (isPrefab || Engine.IsPrefabTree(this)) return;
+            if (!before && activeInHierarchy) Engine.Activate(this);
+            else if (before && !activeInHierarchy) Engine.Deactivate(this);
+        }
+
+        internal void Attach(Component c) { c.gameObject = this; c.name = name; components.Add(c); }
+
+        public Component AddComponent(Type type)
+        {
+            var c = (Component)Activator.CreateInstance(type);
+            Attach(c);
+            Engine.Added(c);
+            return c;
+        }
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+        public Component AddComponent(string className) => AddComponent(Engine.FindType(className));
+
+        public Component GetComponent(Type type)
+        {
+            foreach (var c in components) if (!c.destroyed && type.IsInstanceOfType(c)) return c;
+            return null;
+        }
+        public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
+        public Component GetComponent(string type) => components.FirstOrDefault(c => !c.destroyed && c.GetType().Name == type);
+        public Component[] GetComponents(Type type) => components.Where(c => !c.destroyed && type.IsInstanceOfType(c)).ToArray();
+        public T[] GetComponents<T>() where T : Component => GetComponents(typeof(T)).Cast<T>().ToArray();
+
+        internal IEnumerable<Component> InChildren(Type type, bool includeInactive)
+        {
+            if (!includeInactive && !activeInHierarchy) yield break;
+            foreach (var c in components) if (!c.destroyed && type.IsInstanceOfType(c)) yield return c;
+            foreach (var child in transform.children.ToArray())
+                foreach (var c in child.gameObject.InChildren(type, includeInactive)) yield return c;
+        }
+        public Component GetComponentInChildren(Type type) => InChildren(type, false).FirstOrDefault();
+        public T GetComponentInChildren<T>() where T : Component => (T)GetComponentInChildren(typeof(T));
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => InChildren(type, includeInactive).ToArray();
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : Component => InChildren(typeof(T), includeInactive).Cast<T>().ToArray();
+        public T[] GetComponentsInChildren<T>() where T : Component => GetComponentsInChildren<T>(false);
+
+        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+            => Engine.Send(this, methodName, value, true, options);
+        public void SendMessage(string methodName, SendMessageOptions options) => Engine.Send(this, methodName, null, false, options);
+        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        {
+            foreach (var t in transform.GetComponentsInChildren<Transform>(true)) if (t.gameObject.activeInHierarchy) Engine.Send(t.gameObject, methodName, value, true, SendMessageOptions.DontRequireReceiver);
+        }
+        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        {
+            for (var t = transform; t != null; t = t.parentT) Engine.Send(t.gameObject, methodName, value, true, SendMessageOptions.DontRequireReceiver);
+        }
+
+        public bool CompareTag(string t) => tag == t;
+
+        public static GameObject Find(string name)
+        {
+            if (name.Contains('/'))
+            {
+                var parts = name.TrimStart('/').Split('/', 2);
+                foreach (var go in Engine.objects)
+                    if (!go.destroyed && go.transform.parentT == null && go.name == parts[0] && go.activeInHierarchy)
+                    {
+                        var t = go.transform.Find(parts[1]);
+                        if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
+                    }
+                return null;
+            }
+            foreach (var go in Engine.objects) if (!go.destroyed && go.name == name && go.activeInHierarchy) return go;
+            return null;
+        }
+        public static GameObject FindWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
+        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
+        public static GameObject[] FindGameObjectsWithTag(string tag) => Engine.objects.Where(g => !g.destroyed && g.tag == tag && g.activeInHierarchy).ToArray();
+    }
+
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+        public Transform transform => gameObject?.transform;
+        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+
+        public Renderer renderer => GetComponent<Renderer>();
+        public AudioSource audio => GetComponent<AudioSource>();
+        public Animation animation => GetComponent<Animation>();
+        public Camera camera => GetComponent<Camera>();
+        public Light light => GetComponent<Light>();
+        public Collider collider => GetComponent<Collider>();
+        public ParticleSystem particleSystem => GetComponent<ParticleSystem>();
+        public NetworkView networkView => GetComponent<NetworkView>();
+
+        public Component GetComponent(Type type) => gameObject.GetComponent(type);
+        public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
+        public Component GetComponent(string type) => gameObject.GetComponent(type);
+        public Component[] GetComponents(Type type) => gameObject.GetComponents(type);
+        public T[] GetComponents<T>() where T : Component => gameObject.GetComponents<T>();
+        public Component GetComponentInChildren(Type type) => gameObject.GetComponentInChildren(type);
+        public T GetComponentInChildren<T>() where T : Component => gameObject.GetComponentInChildren<T>();
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => gameObject.GetComponentsInChildren(type, includeInactive);
+        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component => gameObject.GetComponentsInChildren<T>(includeInactive);
+        public T[] GetComponentsInChildren<T>() where T : Component => gameObject.GetComponentsInChildren<T>(false);
+
+        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.SendMessage(methodName, value, options);
+        public void SendMessage(string methodName, SendMessageOptions options) => gameObject.SendMessage(methodName, options);
+        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.BroadcastMessage(methodName, value, options);
+        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.SendMessageUpwards(methodName, value, options);
+        public bool CompareTag(string t) => gameObject.tag == t;
+    }
+
+    public class Behaviour : Component
+    {
+        bool _enabled = true;
+        public bool enabled
+        {
+            get => _enabled;
+            set { if (_enabled == value) return; _enabled = value; if (this is MonoBehaviour mb) Engine.EnabledChanged(mb); }
+        }
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        [NonSerialized] internal Engine.Messages msgs;
+        [NonSerialized] internal bool awoken, started, onEnabled;
+
+        public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartRoutine(this, routine, null);
+        public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            var m = Engine.FindMethod(GetType(), methodName, value != null ? 1 : 0);
+            if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
+            var r = m.Invoke(this, m.GetParameters().Length == 1 ? new[] { value } : null) as IEnumerator;
+            return r == null ? null : Engine.StartRoutine(this, r, methodName);
+        }
+        public void StopCoroutine(string methodName) => Engine.StopRoutines(this, methodName);
+        public void StopAllCoroutines() => Engine.StopRoutines(this, null);
+
+        public static void print(object message) => Debug.Log(message);
+    }
+
+    public class ScriptableObject : Object
+    {
+        public static ScriptableObject CreateInstance(Type type) => (ScriptableObject)Activator.CreateInstance(type);
+        public static T CreateInstance<T>() where T : ScriptableObject, new() => new T();
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public class RequireComponent : Attribute { public RequireComponent(Type t) { } }
+    [AttributeUsage(AttributeTargets.Class)] public class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
+    [AttributeUsage(AttributeTargets.Class)] public class ExecuteInEditMode : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
+}
