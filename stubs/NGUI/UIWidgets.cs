@@ -52,10 +52,15 @@ public class UIAtlas : MonoBehaviour
     public Material material;
     UIAtlas mReplacement;
 
-    /// <summary>The material of the atlas, or of the atlas it is replaced by.</summary>
+    /// <summary>The material of the atlas, or of the atlas it is replaced by; an atlas made without one gets a blank one.</summary>
     public Material spriteMaterial
     {
-        get { return mReplacement != null ? mReplacement.spriteMaterial : material; }
+        get
+        {
+            if (mReplacement != null) return mReplacement.spriteMaterial;
+            if (material == null) material = new Material((Shader)null);
+            return material;
+        }
         set { if (mReplacement != null) mReplacement.spriteMaterial = value; else material = value; }
     }
 
@@ -72,9 +77,15 @@ public class UIFont : MonoBehaviour
     Material mMaterial;
     UIFont mReplacement;
 
+    /// <summary>The font's material, or its replacement's; a font made without one gets a blank one.</summary>
     public Material material
     {
-        get { return mReplacement != null ? mReplacement.material : mMaterial; }
+        get
+        {
+            if (mReplacement != null) return mReplacement.material;
+            if (mMaterial == null) mMaterial = new Material((Shader)null);
+            return mMaterial;
+        }
         set { if (mReplacement != null) mReplacement.material = value; else mMaterial = value; }
     }
 

@@ -72,7 +72,11 @@ namespace UnityEngine
         {
             var type = systemTypeInstance ?? typeof(Object);
             var prefab = Engine.Prefab(path);
-            if (prefab != null) return typeof(Component).IsAssignableFrom(type) ? prefab.GetComponent(type) : type.IsInstanceOfType(prefab) ? prefab : null;
+            if (prefab != null)
+            {
+                if (!typeof(Component).IsAssignableFrom(type)) { if (type.IsInstanceOfType(prefab)) return prefab; }
+                else if (prefab.GetComponent(type) is Component found) return found;
+            }
             if (type == typeof(Object) || type == typeof(GameObject)) return null;
             if (Engine.assets.TryGetValue((path, type), out var asset)) return asset;
             if (typeof(Component).IsAssignableFrom(type))

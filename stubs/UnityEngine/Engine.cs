@@ -26,10 +26,8 @@ namespace UnityEngine
         static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
         internal static readonly Dictionary<(string, Type), Object> assets = new Dictionary<(string, Type), Object>();
         internal static int prefabMode;
-        internal static float levelLoadTime;
         static bool inFrame, loading, dirty;
         static int pendingLevel = -1;
-        static MonoBehaviour[] buffer = new MonoBehaviour[256];
 
         public static string PersistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "unity-persistent");
         public static NetworkReachability InternetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
@@ -43,7 +41,7 @@ namespace UnityEngine
             lock (posted) posted.Clear();
             scenes.Clear(); prefabMakers.Clear(); prefabs.Clear(); assets.Clear();
             axes.Clear(); keysDown.Clear(); keysPending.Clear();
-            prefabMode = 0; inFrame = loading = false; pendingLevel = -1; levelLoadTime = 0;
+            prefabMode = 0; inFrame = loading = false; pendingLevel = -1;
             Time.ResetClock();
             Random.seed = 0;
             Application.loadedLevel = 0;
@@ -88,7 +86,6 @@ namespace UnityEngine
                     Time.fixedTime += Time.fixedDeltaTime;
                     Time.time = Time.fixedTime; Time.deltaTime = Time.fixedDeltaTime;
                     Each(m => m.FixedUpdate);
-                    RunRoutines(2);
                     Physics.Step();
                 }
                 Time.time = now; Time.deltaTime = delta;
@@ -106,14 +103,17 @@ namespace UnityEngine
             LoadPending();
         }
 
+        static readonly Stack<MonoBehaviour[]> pool = new Stack<MonoBehaviour[]>();
+        // A copy of the behaviour list to iterate while callbacks add or destroy behaviours (arrays are reused).
         static MonoBehaviour[] Snapshot(out int n)
         {
             n = behaviours.Count;
-            if (buffer.Length < n) buffer = new MonoBehaviour[n * 2];
-            var arr = buffer; buffer = new MonoBehaviour[arr.Length]; // callbacks may re-enter
+            var arr = pool.Count > 0 ? pool.Pop() : new MonoBehaviour[256];
+            if (arr.Length < n) arr = new MonoBehaviour[n * 2];
             behaviours.CopyTo(arr);
             return arr;
         }
+        static void Release(MonoBehaviour[] arr, int n) { Array.Clear(arr, 0, n); pool.Push(arr); }
 
         static void Each(Func<Messages, MethodInfo> pick)
         {
@@ -124,7 +124,7 @@ namespace UnityEngine
                 var m = pick(b.msgs);
                 if (m != null && b.started && !b.destroyed && b.enabled && b.gameObject.activeInHierarchy) Call(b, m, null);
             }
-            Array.Clear(arr, 0, n); buffer = arr;
+            Release(arr, n);
         }
 
         static void StartPass()
@@ -137,7 +137,7 @@ namespace UnityEngine
                 b.started = true;
                 if (b.msgs.Start != null) Call(b, b.msgs.Start, null);
             }
-            Array.Clear(arr, 0, n); buffer = arr;
+            Release(arr, n);
         }
 
         // ---- messages ----
@@ -354,7 +354,6 @@ namespace UnityEngine
                         if (!go.destroyed && go.transform.parentT == null && !go.dontDestroy) DestroyNow(go);
                     objects.RemoveAll(g => g.destroyed); behaviours.RemoveAll(b => b.destroyed); colliders.RemoveAll(c => c.destroyed);
                     Application.loadedLevel = level;
-                    levelLoadTime = Time.time;
                     if (scenes.TryGetValue(level, out var build))
                     {
                         try { build(); } catch (Exception ex) { Debug.LogError(ex); }
@@ -481,7 +480,7 @@ namespace UnityEngine
             if (c.wait is WaitForSeconds w) c.until = Time.time + w.seconds;
         }
 
-        // pass 0: after Update, 1: end of frame, 2: after FixedUpdate
+        // pass 0: after Update, 1: end of frame
         static void RunRoutines(int pass)
         {
             int n = routines.Count;
@@ -493,7 +492,6 @@ namespace UnityEngine
                 bool ready = c.wait switch
                 {
                     WaitForEndOfFrame _ => pass == 1,
-                    WaitForFixedUpdate _ => pass == 2,
                     WaitForSeconds _ => pass == 0 && Time.frameCount > c.frame && Time.time >= c.until,
                     Coroutine inner => pass == 0 && inner.done,
                     WWW w => pass == 0 && w.isDone,
@@ -530,7 +528,6 @@ namespace UnityEngine
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
 
     public static class Time
     {
@@ -542,7 +539,6 @@ namespace UnityEngine
         public static float timeScale { get; set; } = 1f;
         public static float realtimeSinceStartup { get; private set; }
         public static int frameCount { get; private set; }
-        public static float timeSinceLevelLoad => time - Engine.levelLoadTime;
 
         internal static void Advance(float dt)
         {
@@ -572,10 +568,5 @@ namespace UnityEngine
         public static void LogWarning(object message, Object context) => Write("Warning: ", message);
         public static void LogError(object message) => Write("Error: ", message);
         public static void LogError(object message, Object context) => Write("Error: ", message);
-        public static void LogException(Exception exception) => Write("Error: ", exception);
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
     }
 }

@@ -30,20 +30,18 @@ namespace UnityEngine
         public float length { get; set; } = 1f;
     }
 
-    // Legacy animation: Play(clip name) plays for the clip's length (1 s unless a clip of that name was added).
+    // Legacy animation: Play(clip name) plays for the clip's length (1 s unless it is `clip`).
     public class Animation : Behaviour
     {
         public AnimationClip clip;
-        Dictionary<string, AnimationClip> clips = new Dictionary<string, AnimationClip>();
         [NonSerialized] string playing;
         [NonSerialized] float until;
 
-        public void AddClip(AnimationClip c, string name) => clips[name] = c;
         public bool Play() => Play(clip != null ? clip.name : "");
         public bool Play(string animation)
         {
             playing = animation;
-            until = Time.time + (clips.TryGetValue(animation, out var c) ? c.length : clip != null && clip.name == animation ? clip.length : 1f);
+            until = Time.time + (clip != null && clip.name == animation ? clip.length : 1f);
             return true;
         }
         public void Stop() => playing = null;
@@ -54,11 +52,6 @@ namespace UnityEngine
     public class AudioClip : Object
     {
         public float length { get; set; } = 1f;
-    }
-
-    public class AudioListener : Behaviour
-    {
-        public static float volume { get; set; } = 1f;
     }
 
     // Recorder: isPlaying is true for the clip's length after Play (for ever while looping).
@@ -145,10 +138,8 @@ namespace UnityEngine
         public void SetTextureOffset(string name, Vector2 value) => offsets[name] = value;
         public Vector2 GetTextureScale(string name) => scales.TryGetValue(name, out var v) ? v : Vector2.one;
         public void SetTextureScale(string name, Vector2 value) => scales[name] = value;
-        public bool HasProperty(string name) => floats.ContainsKey(name) || colors.ContainsKey(name) || textures.ContainsKey(name);
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
         public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
-        public Vector2 mainTextureOffset { get => GetTextureOffset("_MainTex"); set => SetTextureOffset("_MainTex", value); }
     }
 
     public class Shader : Object
@@ -180,20 +171,11 @@ namespace UnityEngine
             return true;
         }
         public byte[] EncodeToPNG() => Png.Blank(width, height);
-        public void Apply() { }
-    }
-
-    public class Font : Object { }
-
-    public class TextAsset : Object
-    {
-        public string text => "";
-        public byte[] bytes => new byte[0];
     }
 
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60f, orthographicSize = 5f, nearClipPlane = 0.3f, farClipPlane = 1000f;
+        public float fieldOfView = 60f, orthographicSize = 5f;
         public bool orthographic;
         public Rect rect = new Rect(0, 0, 1, 1);
         public static Camera main

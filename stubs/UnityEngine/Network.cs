@@ -378,13 +378,13 @@ namespace UnityEngine
                     }
                     else
                     {
-                        // A client's RPC to the others: the server runs it and passes it on to the other clients.
-                        Deliver(viewName, name, args);
+                        // A client's RPC to the others: the server passes it on to the other clients and runs it.
                         foreach (Connection client in _clients.Values.ToList())
                         {
                             if (client != connection)
                                 client.Send(message);
                         }
+                        Deliver(viewName, name, args);
                     }
                     break;
             }

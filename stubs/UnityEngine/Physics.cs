@@ -49,9 +49,8 @@ namespace UnityEngine
 
     public class CharacterController : Collider
     {
-        public float radius = 0.5f, height = 2f, slopeLimit = 45f, stepOffset = 0.3f;
+        public float radius = 0.5f, height = 2f;
         public bool isGrounded { get; private set; }
-        public Vector3 velocity { get; private set; }
         internal override Shape GetShape() => Shape.Capsule(transform, center, radius, height, 1);
 
         public CollisionFlags Move(Vector3 motion)
@@ -59,7 +58,6 @@ namespace UnityEngine
             var p = transform.position + motion;
             var flags = CollisionFlags.None;
             if (p.y <= 0f) { p.y = 0f; flags = CollisionFlags.Below; }
-            velocity = Time.deltaTime > 0f ? (p - transform.position) / Time.deltaTime : Vector3.zero;
             transform.position = p;
             isGrounded = flags == CollisionFlags.Below;
             return flags;
