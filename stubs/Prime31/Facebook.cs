@@ -3,6 +3,8 @@ using System;
 using System.Collections;
 using UnityEngine;
 
+#pragma warning disable 0067 // events the game subscribes to that this stand-in never raises
+
 /// <summary>The plug-in's events; raised on the engine thread at the next frame, as the plug-in's callbacks would be.</summary>
 public static class FacebookManager
 {

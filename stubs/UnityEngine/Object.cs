@@ -11,7 +11,8 @@ namespace UnityEngine
     public class Object
     {
         internal bool destroyed;
-        public string name { get; set; }
+        string _name;
+        public virtual string name { get => _name; set => _name = value; }
 
         public override bool Equals(object o) => this == o as Object;
         public override int GetHashCode() => base.GetHashCode();
@@ -83,7 +84,7 @@ namespace UnityEngine
             else if (before && !activeInHierarchy) Engine.Deactivate(this);
         }
 
-        internal void Attach(Component c) { c.gameObject = this; c.name = name; components.Add(c); }
+        internal void Attach(Component c) { c.gameObject = this; components.Add(c); }
 
         public Component AddComponent(Type type)
         {
@@ -154,6 +155,7 @@ namespace UnityEngine
     public class Component : Object
     {
         public GameObject gameObject { get; internal set; }
+        public override string name { get => gameObject?.name; set => gameObject.name = value; }
         public Transform transform => gameObject?.transform;
         public string tag { get => gameObject.tag; set => gameObject.tag = value; }
 
@@ -163,7 +165,6 @@ namespace UnityEngine
         public Camera camera => GetComponent<Camera>();
         public Light light => GetComponent<Light>();
         public Collider collider => GetComponent<Collider>();
-        public ParticleSystem particleSystem => GetComponent<ParticleSystem>();
         public NetworkView networkView => GetComponent<NetworkView>();
 
         public Component GetComponent(Type type) => gameObject.GetComponent(type);
