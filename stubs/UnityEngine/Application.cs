@@ -86,7 +86,7 @@ namespace UnityEngine
                 finally { Engine.prefabMode--; }
             }
             else if (type == typeof(Shader)) asset = Shader.Find(path);
-            else if (type == typeof(Texture)) asset = new Texture2D(2, 2);
+            else if (type == typeof(Texture) || type == typeof(Texture2D)) asset = new Texture2D(2, 2);
             else if (type.IsAbstract || !typeof(Object).IsAssignableFrom(type)) return null;
             else asset = (Object)Activator.CreateInstance(type);
             asset.name = path;
