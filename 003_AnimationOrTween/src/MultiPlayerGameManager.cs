@@ -594,7 +594,6 @@ public class MultiPlayerGameManager : MonoBehaviour
     {
         bool teamWasDefined = false;        
         bool requestAccepted = ValidateJoinTeamRequest(teamIndex);        
-        if (requestAccepted)
         {
             NetworkPlayer player;
             foreach (MultiplayerClientMetadata metadata in _connectedPlayers)
@@ -606,7 +605,7 @@ public class MultiPlayerGameManager : MonoBehaviour
                         if (networkPlayer.ipAddress == metadata.IPAddress && networkPlayer.port == metadata.Port)
                         {
                             player = networkPlayer;
-                            teamWasDefined = true;
+                            teamWasDefined = requestAccepted;
                             networkView.RPC("RPC_JoinTeamResponse", player, teamIndex, teamWasDefined);
                             break;
                         }

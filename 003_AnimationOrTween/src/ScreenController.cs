@@ -15,6 +15,7 @@ public class ScreenController : MonoBehaviour
 
 	public virtual void Show()
 	{
+		_uiButtonList.Clear();
 		UIExtendedImageButton[] buttonList = GetComponentsInChildren<UIExtendedImageButton>();
 
 		foreach (UIExtendedImageButton button in buttonList)

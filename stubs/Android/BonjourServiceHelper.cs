@@ -14,8 +14,8 @@ namespace Android
         private const string kReceiver = "BonjourHelper";
         private const int kBrowsePeriodMilliseconds = 500;
 
-        // One file per advertised service, named after the advertising program's process id.
-        public static string RegistryFolder = Path.Combine(Path.GetTempPath(), "bonjour-services");
+        // One file per advertised service, named after the advertising program's process id ($BONJOUR_REGISTRY changes the folder).
+        public static string RegistryFolder = Environment.GetEnvironmentVariable("BONJOUR_REGISTRY") ?? Path.Combine(Path.GetTempPath(), "bonjour-services");
 
         private static readonly object _lock = new object();
         private static string _advertisedFile;

@@ -49,12 +49,12 @@ namespace UnityEngine
         UpArrow = 273, DownArrow, RightArrow, LeftArrow, Menu = 319,
     }
 
-    // Headless input: no touches, no mouse buttons; axes and key presses come from Engine.SetAxis/PressKey.
+    // Headless input: one finger at most (Engine.Touch), no mouse buttons; axes and key presses come from Engine.SetAxis/PressKey.
     public static class Input
     {
-        public static int touchCount => 0;
-        public static Touch[] touches => Array.Empty<Touch>();
-        public static Touch GetTouch(int index) => throw new ArgumentOutOfRangeException(nameof(index), "Index out of bounds.");
+        public static int touchCount => Engine.touch.HasValue ? 1 : 0;
+        public static Touch[] touches => Engine.touch.HasValue ? new[] { Engine.touch.Value } : Array.Empty<Touch>();
+        public static Touch GetTouch(int index) => index < touchCount ? Engine.touch.Value : throw new ArgumentOutOfRangeException(nameof(index), "Index out of bounds.");
         public static Vector3 mousePosition => Vector3.zero;
         public static bool GetMouseButton(int button) => false;
         public static bool GetMouseButtonUp(int button) => false;

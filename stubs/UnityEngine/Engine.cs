@@ -19,6 +19,9 @@ namespace UnityEngine
         internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         internal static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> keysPending = new HashSet<KeyCode>();
+        internal static Touch? touch;
+        static Vector2? touchTo;
+        static bool touchMoved;
         static readonly List<(Object obj, float due)> destroys = new List<(Object, float)>();
         static readonly Queue<Action> posted = new Queue<Action>();
         static readonly Dictionary<int, Action> scenes = new Dictionary<int, Action>();
@@ -40,7 +43,7 @@ namespace UnityEngine
             objects.Clear(); behaviours.Clear(); colliders.Clear(); routines.Clear(); destroys.Clear();
             lock (posted) posted.Clear();
             scenes.Clear(); prefabMakers.Clear(); prefabs.Clear(); assets.Clear();
-            axes.Clear(); keysDown.Clear(); keysPending.Clear();
+            axes.Clear(); keysDown.Clear(); keysPending.Clear(); touch = null; touchMoved = false;
             prefabMode = 0; inFrame = loading = false; pendingLevel = -1;
             Time.ResetClock();
             Random.seed = 0;
@@ -54,6 +57,8 @@ namespace UnityEngine
         public static void Post(Action action) { lock (posted) posted.Enqueue(action); }
         public static void SetAxis(string axis, float value) => axes[axis] = value;
         public static void PressKey(KeyCode key) => keysPending.Add(key);
+        // One finger (fingerId 0) from the next Frame: down at or moved to a screen position, or lifted (null).
+        public static void Touch(Vector2? position) { touchTo = position; touchMoved = true; }
 
         internal static GameObject Prefab(string name)
         {
@@ -78,6 +83,11 @@ namespace UnityEngine
                     try { a(); } catch (Exception ex) { Debug.LogError(ex); }
                 }
                 keysDown.Clear(); keysDown.UnionWith(keysPending); keysPending.Clear();
+                if (touch?.phase == TouchPhase.Ended) touch = null;
+                if (touchMoved && (touchTo.HasValue || touch.HasValue))
+                    touch = new Touch { position = touchTo ?? touch.Value.position, phase = !touchTo.HasValue ? TouchPhase.Ended : touch.HasValue ? TouchPhase.Moved : TouchPhase.Began };
+                else if (touch.HasValue) touch = new Touch { position = touch.Value.position, phase = TouchPhase.Stationary };
+                touchMoved = false;
                 Time.Advance(Math.Min(Math.Max(deltaTime, 0f), Time.maximumDeltaTime));
                 float now = Time.time, delta = Time.deltaTime;
                 StartPass();
