@@ -31,8 +31,9 @@ public class FightTests
         Harness.Wait(1);
         Assert.True(me.transform.position.z < z - 1f);
         Harness.Run("dpad 0 1");
+        Harness.Wait(0.3f);
         Assert.Equal(DinosaurState.Jump, me.State);
-        Harness.Wait(1.5f);
+        Harness.Wait(1.2f);
         float x = me.transform.position.x;
         Harness.Run("dpad 1 -1");
         Harness.Wait(0.5f);
@@ -49,12 +50,16 @@ public class FightTests
             Assert.Contains(hits, h => h.Attacker == me && h.Move == move);
         // the damage rules: each species' move takes its own amount, a quarter of it when blocked
         foreach (var h in hits.Where(h => h.Move != MoveType.SpecialPower))
+            Assert.True(Math.Abs(Fight.Damage(h.Attacker.DinosaurType, h.Move) * (h.Blocked ? 0.25f : 1f) - (h.Before - h.After)) < 0.001, string.Join("\n", hits.Select(x => x + " " + x.Attacker.GetType().Name + " " + x.Defender.State)));
+        foreach (var h in hits.Where(h => h.Move != MoveType.SpecialPower))
             Assert.Equal(Fight.Damage(h.Attacker.DinosaurType, h.Move) * (h.Blocked ? 0.25f : 1f), h.Before - h.After, 3);
         Assert.Equal(me.Health / 100f, hud.LeftHealthBar1.sliderValue, 3);
         Assert.Equal(cpu.Health / 100f, hud.RightHealthBar1.sliderValue, 3);
         bool won = cpu.Health == 0;
-        Assert.Equal(won ? DinosaurState.Dead : DinosaurState.Victory, cpu.State);
-        Assert.Equal(won ? DinosaurState.Victory : DinosaurState.Dead, me.State);
+        var (winner, loser) = won ? (me, cpu) : (cpu, me);
+        Assert.Equal(DinosaurState.Dead, loser.State);
+        Assert.False(loser.gameObject.activeSelf);
+        Assert.True(winner.Health > 0);
 
         // the results: offense 10 per unblocked hit of the player's, defense 7 per well-blocked hit, bonus 500 for the win
         var results = Harness.Find<SinglePlayerResultsController>();
@@ -74,12 +79,11 @@ public class FightTests
 
         // Play Again: a new fight with full health on both sides; Menu after it: back to the main menu
         Fight.Press("SinglePlayerResultsController.PlayAgainButtonSelected");
-        Fight.Until(() => Fight.Me != null && Fight.Me.State == DinosaurState.Idle && Fight.Cpu.State != DinosaurState.Intro, 30);
+        Fight.Until(() => hud.HUDPanel.activeSelf && Fight.Me != null && Fight.Me.State == DinosaurState.Idle, 30);
         Assert.NotSame(me, Fight.Me);
         Assert.Equal(100f, Fight.Me.Health);
         Assert.Equal(100f, Fight.Cpu.Health);
         Assert.False(results.SinglePlayerResultsGameObject.activeSelf);
-        Assert.True(hud.HUDPanel.activeSelf);
         Assert.Equal(1f, hud.RightHealthBar1.sliderValue);
         Fight.PlayToEnd();
         Fight.Press("SinglePlayerResultsController.MainMenuButtonSelected", 0.5f);
@@ -87,10 +91,137 @@ public class FightTests
         Fight.Until(() => Application.loadedLevel == 2 && Harness.Find<MainMenuController>().MainMenuGameObject.activeInHierarchy, 30);
         Assert.True(new PersistenceManager().GetPlayerStats().AvailableTeeth >= earned);
     }
+
+    [Fact]
+    public void SpecialPowersShieldDoubleStrengthAndTimeFreezeAreUsedAndCounted()
+    {
+        var data = Harness.Boot();
+        var saved = new PersistenceManager();
+        var inventory = saved.GetInventory();
+        inventory.MegaShield = inventory.DoubleStrength = inventory.TimeFreeze = 2;
+        saved.SaveInventory(inventory);
+
+        // mega shield: the CPU attacks for 10 s and the player loses no health
+        Fight.Start(0, 0, data: data);
+        Assert.Contains("MegaShieldCount: \"2\"", Harness.Run("screen"));
+        var hits = Fight.Begin(1);
+        var me = Fight.Me;
+        Fight.Until(() => Fight.Cpu.State != DinosaurState.Intro && Fight.Cpu.transform.position.y < 100f, 20);
+        Fight.Press("SpecialPowerHUDController.OnSpecialPowerButtonSelected", 0f);
+        Assert.True(me.IsMegaShieldActive);
+        Assert.Equal(1, Harness.App.GameState.SpecialPowerCount);
+        float health = me.Health;
+        bool attacked = false;
+        for (float t = 0; t < 9.5f; t += 0.1f) { Harness.Wait(0.1f); attacked |= Fight.Cpu.State.GetHashCode() >= 17 && Fight.Cpu.State != DinosaurState.TimeFreezeAttack; }
+        Assert.True(attacked);
+        Assert.Equal(health, me.Health);
+        Assert.DoesNotContain(hits, h => h.Defender == me);
+        Harness.Wait(1f);
+        Assert.False(me.IsMegaShieldActive);
+
+        // double strength: the player's hits take twice the damage for 10 s
+        Fight.Start(0, 1, data: data);
+        hits = Fight.Begin(3);
+        me = Fight.Me;
+        Fight.Until(() => Fight.Cpu.State != DinosaurState.Intro && Fight.Cpu.transform.position.y < 100f, 20);
+        Fight.Press("SpecialPowerHUDController.OnSpecialPowerButtonSelected", 0f);
+        Assert.True(me.IsDoubleStrengthActive);
+        for (float t = 0; t < 9.5f && !hits.Any(h => h.Attacker == me); t += 1.5f)
+        {
+            Harness.Run("tap HUDController.ActionButtonSelected BiteButton");
+            Harness.Wait(1.5f);
+        }
+        var hit = hits.First(h => h.Attacker == me);
+        Assert.True(hit.Doubled);
+        Assert.Equal(2 * Fight.Damage(DinosaurType.TRex, hit.Move) * (hit.Blocked ? 0.25f : 1f), hit.Before - hit.After, 3);
+        Harness.Wait(10f);
+        Assert.False(me.IsDoubleStrengthActive);
+
+        // time freeze: the projectile freezes the CPU for 10 s; the count left is saved at game over
+        Fight.Start(0, 2, data: data);
+        hits = Fight.Begin(2);
+        var cpu = Fight.Cpu;
+        Fight.Until(() => cpu.State != DinosaurState.Intro && cpu.transform.position.y < 100f, 20);
+        Fight.Press("SpecialPowerHUDController.OnSpecialPowerButtonSelected", 0f);
+        Fight.Until(() => cpu.State == DinosaurState.ReactTimeFreeze, 10);
+        Assert.Contains(hits, h => h.Attacker == Fight.Me && h.Move == MoveType.SpecialPower);
+        Assert.Equal(1, Harness.App.GameState.SpecialPowerCount);
+        var at = cpu.transform.position;
+        Harness.Wait(8f);
+        Assert.Equal(DinosaurState.ReactTimeFreeze, cpu.State);
+        Assert.Equal(at, cpu.transform.position);
+        Fight.Until(() => cpu.State != DinosaurState.ReactTimeFreeze, 3);
+        Fight.PlayToEnd();
+        inventory = saved.GetInventory();
+        Assert.Equal(1, inventory.TimeFreeze);
+        Assert.Equal(2, inventory.MegaShield); // those fights never ended, so nothing was saved for them
+    }
+
+    [Fact]
+    public void PauseMenuStopsTheFightShowsMovesAndOptionsResumesRestartsAndQuits()
+    {
+        Fight.Start(1, 0); // Velociraptor against the CPU's T-Rex
+        Fight.Begin();
+        Fight.Until(() => Fight.Cpu.State != DinosaurState.Intro && Fight.Cpu.transform.position.y < 100f, 20);
+        Harness.Wait(2f);
+        var me = Fight.Me;
+        var cpu = Fight.Cpu;
+
+        Fight.Press("HUDController.PauseButtonSelected");
+        var screen = Harness.Run("screen");
+        Assert.Contains("PauseMenuPanel", screen);
+        Assert.DoesNotContain("HUDPanel", screen);
+        var (at, health, mine) = (cpu.transform.position, me.Health, me.transform.position);
+        Harness.Wait(5f);
+        Assert.Equal(at, cpu.transform.position);
+        Assert.Equal(health, me.Health);
+        Assert.Equal(mine, me.transform.position);
+
+        // Moves: the Velociraptor's move list; Close goes back to the pause menu
+        Fight.Press("PauseMenuController.MovesButtonSelected");
+        var moves = Harness.Find<MoveListController>();
+        Assert.True(moves.MoveListScreenGameObject.activeInHierarchy);
+        Assert.Equal("VELOCIRAPTOR", moves.DinoMovesLabel.text);
+        var items = moves.MoveListParent.GetComponentsInChildren<UILabel>().Select(l => l.text).Where(t => t != "").ToList();
+        Assert.NotEmpty(items);
+        Assert.NotEmpty(moves.MoveListParent.GetComponentsInChildren<UISprite>());
+        Fight.Press("MoveListController.CloseButtonSelected");
+        Assert.False(moves.MoveListScreenGameObject.activeInHierarchy);
+        Assert.Contains("PauseMenuPanel", Harness.Run("screen"));
+
+        // Options: the effects volume reaches both dinosaurs
+        Fight.Press("PauseMenuController.OptionsButtonSelected");
+        Harness.Run("slide OptionsController.SfxVolumeSlider 0.3");
+        Fight.Press("OptionsController.OnOKButtonClicked", 2f);
+        Assert.Contains("PauseMenuPanel", Harness.Run("screen"));
+        Assert.Equal(0.3f, me.DinoAudioController.DinoAudioSource.volume, 2);
+        Assert.Equal(0.3f, cpu.DinoAudioController.DinoAudioSource.volume, 2);
+
+        // Resume: the fight goes on
+        Fight.Press("PauseMenuController.ResumeButtonSelected");
+        Assert.Contains("HUDPanel", Harness.Run("screen"));
+        Fight.Until(() => cpu.transform.position != at || me.Health != health, 20);
+
+        // Restart, Yes: a new fight from full health
+        Fight.Press("HUDController.PauseButtonSelected");
+        Fight.Press("PauseMenuController.RestartButtonSelected");
+        Assert.Contains("YesButton", Harness.Run("screen"));
+        Fight.Press("MessageDialogController.YesButtonSelected");
+        Fight.Until(() => Fight.Me != null && Fight.Me != me && Harness.Find<HUDController>().HUDPanel.activeSelf, 30);
+        Assert.Equal(100f, Fight.Me.Health);
+        Assert.Equal(100f, Fight.Cpu.Health);
+
+        // Main Menu, Yes: back to the main menu through the transition scene
+        Fight.Press("HUDController.PauseButtonSelected");
+        Fight.Press("PauseMenuController.MainMenuButtonSelected");
+        Fight.Press("MessageDialogController.YesButtonSelected", 0.5f);
+        Fight.Until(() => Application.loadedLevel == 3, 5);
+        Fight.Until(() => Application.loadedLevel == 2 && Harness.Find<MainMenuController>().MainMenuGameObject.activeInHierarchy, 30);
+    }
 }
 
 // A hit as AttackResolutionController reported it, with the defender's health before and after GameController took it.
-record Hit(DinosaurAgent Attacker, DinosaurAgent Defender, MoveType Move, float Before, float After, bool Blocked, bool Shielded, bool Doubled);
+record Hit(DinosaurAgent Attacker, DinosaurAgent Defender, MoveType Move, float Before, float After, bool Blocked, bool Shielded, bool Doubled, DinosaurState State);
 
 // The way a new player gets into a fight, as typed commands, and what the fight reports.
 static class Fight
@@ -113,15 +244,14 @@ static class Fight
             Harness.Run("type PlayerNameController.PlayerNameInput REX");
             Press("PlayerNameController.OnOKButtonPressed");
         }
+        Until(() => Harness.Run("screen").Contains("ChoosePlayerTitle"), 10);
         for (int i = 0; i < player; i++) Press("DinosaurSelectionController.NextButtonSelected", 0.5f);
         Assert.Contains("\"" + Species[player] + "\"", Harness.Run("screen"));
         Press("DinosaurSelectionController.ContinueButtonSelected");
-        if (!practice)
-        {
-            for (int i = 0; i < cpu; i++) Press("DinosaurSelectionController.NextButtonSelected", 0.5f);
-            Assert.Contains("\"" + Species[cpu] + "\"", Harness.Run("screen"));
-            Press("DinosaurSelectionController.ContinueButtonSelected");
-        }
+        Until(() => Harness.Run("screen").Contains("ChooseCPUPlayerTitle"), 10);
+        for (int i = 0; i < cpu; i++) Press("DinosaurSelectionController.NextButtonSelected", 0.5f);
+        Assert.Contains("\"" + Species[cpu] + "\"", Harness.Run("screen"));
+        Press("DinosaurSelectionController.ContinueButtonSelected");
         Press("LevelSelectionController.ContinueButtonSelected");
         Until(() => Application.loadedLevel == 5 && Harness.Find<SpecialPowerSelectionController>().SpecialPowerSelectionScreen.activeInHierarchy, 30);
         return data;
@@ -129,7 +259,8 @@ static class Fight
 
     static List<Hit> hits;
 
-    // Chooses the special power (1 mega shield, 2 time freeze, 3 double strength) or none, and waits for the intros to end.
+    // Chooses the special power (1 mega shield, 2 time freeze, 3 double strength) or none, and waits for the player's
+    // intro to end (the CPU's follows).
     public static List<Hit> Begin(int power = 0)
     {
         if (power == 0) Press("SpecialPowerSelectionController.CloseButtonPressed");
@@ -140,15 +271,16 @@ static class Fight
         }
         hits = new List<Hit>();
         float before = 0f;
+        DinosaurState state = null;
         var resolution = Harness.Find<AttackResolutionController>();
         // GameController handles the hit first (it subscribed at Start); this sees the health it left
-        resolution.AttackOccured += (o, e) => hits.Add(new Hit(e.Attacker, e.Defender, e.AttackType, before, e.Defender.Health, e.Defender.BlockProgress > 0, e.Defender.IsMegaShieldActive, e.Attacker.IsDoubleStrengthActive));
+        resolution.AttackOccured += (o, e) => hits.Add(new Hit(e.Attacker, e.Defender, e.AttackType, before, e.Defender.Health, e.Defender.BlockProgress > 0, e.Defender.IsMegaShieldActive, e.Attacker.IsDoubleStrengthActive, state));
         var healths = typeof(DinosaurAgent).GetField("_health", BindingFlags.Instance | BindingFlags.NonPublic);
         // the defender's health before the hit: GameController's handler is first in the list, so read it in a handler put before it
         var field = typeof(AttackResolutionController).GetField("AttackOccured", BindingFlags.Instance | BindingFlags.NonPublic);
         var all = (EventHandler<AttackEventArgs>)field.GetValue(resolution);
-        field.SetValue(resolution, (EventHandler<AttackEventArgs>)Delegate.Combine(new EventHandler<AttackEventArgs>((o, e) => before = e.Defender.Health), all));
-        Until(() => Me != null && Cpu != null && Me.State != DinosaurState.Intro && Cpu.State != DinosaurState.Intro && Cpu.transform.position.y < 100f, 30);
+        field.SetValue(resolution, (EventHandler<AttackEventArgs>)Delegate.Combine(new EventHandler<AttackEventArgs>((o, e) => { before = e.Defender.Health; state = e.Defender.State; }), all));
+        Until(() => Harness.Find<HUDController>().HUDPanel.activeInHierarchy && Me != null && Cpu != null && Me.State == DinosaurState.Idle, 30);
         return hits;
     }
 

@@ -121,14 +121,12 @@ public class MenuTests
         Assert.True(select.ChooseCPUPlayerTitle.gameObject.activeSelf);
         Assert.False(select.PowerupsButton.activeSelf);
         Harness.Tap("DinosaurSelectionController.NextButtonSelected", 1.1f);
-        Harness.Tap("DinosaurSelectionController.ContinueButtonSelected", 3f);
+        Harness.Tap("DinosaurSelectionController.ContinueButtonSelected", 3.5f);
 
         var level = Harness.Find<LevelSelectionController>();
         Assert.True(level.LevelSelelectionScreenGameObject.activeSelf);
         Assert.Equal("Forest Fury", level.LevelName.text);
-        var said = Harness.Run("tap LevelSelectionController.NextButtonSelected");
-        for (int i = 0; i < 80; i++) { said += " " + i + ":" + ((UIExtendedImageButton)level.PlayButtonGameObject.GetComponent<UIExtendedImageButton>()).IsEnabled; Harness.Wait(1f/60); }
-        System.Console.Error.WriteLine("DBG " + said);
+        Harness.Tap("LevelSelectionController.NextButtonSelected", 1.1f);
         Assert.True(level.Level2Image.gameObject.activeSelf);
         Assert.Equal("PlayButton is disabled", Harness.Run("tap LevelSelectionController.ContinueButtonSelected"));
         Harness.Wait(1f);

@@ -227,7 +227,7 @@ public abstract class DinosaurAgent : MonoBehaviour, IAgent
         {
             canEnter = false; //ignore for now...if the ai tree was interrupted, then go back to idle
         }
-        else if (this._state == DinosaurState.Dead)
+        else if (this._state == DinosaurState.Dead || this._desiredState == DinosaurState.Dead)
         {
             canEnter = false;
         }

@@ -207,6 +207,14 @@ public class GameSceneController : MonoBehaviour
 		{
 				FacebookHelper.MessagePosted -= FacebookHelper_MessagePosted;
 				FacebookHelper.MessagePostingFailed -= FacebookHelper_MessagePostingFailed;
+				if (_gameState.IsMultiPlayer) {
+						DeregisterMultiPlayerEventHandlers ();
+						if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame) {
+								_appController.StopServer ();
+						} else {
+								_appController.DisconnectFromServer ();
+						}
+				}
 				SceneNavigationEventArgs e = new SceneNavigationEventArgs ();
 				e.FromScene = CurrentGameScene;
 				e.ToScene = Scene.MenuScene;
