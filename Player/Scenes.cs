@@ -120,7 +120,7 @@ public static class Scenes
         var credits = Add<CreditsController>(Child(ui, "Credits"));
         p = credits.CreditsScreenGameObject = Panel(credits, "CreditsScreen", "Credits");
         credits.creditsListGameObject = Child(p, "CreditsList");
-        Label(credits.creditsListGameObject, "CreditsText", "THANKS FOR PLAYING");
+        Label(credits.creditsListGameObject, "CreditsText");
         Button(p, "BackButton", credits, "BackButtonPressed");
 
         var store = Add<StoreController>(Child(ui, "Store"));
@@ -453,19 +453,11 @@ public static class Scenes
         Enum.GetValues(typeof(DinosaurAddOn)).Cast<DinosaurAddOn>()
             .Select(a => new DinosaurAddOnDisplayData { AddOnType = a, AddOnObjects = new[] { Meshed(Child(dino, a.ToString(), false)) } }).ToList();
 
+    // an item's title and description as the scene's inspector holds them (its texts are not in the repository): its name
     static (string, string) StoreText(StoreItemType type)
     {
-        switch (type)
-        {
-            case StoreItemType.SteelClaws: return ("STEEL CLAWS", "Claws of steel: claw and kick attacks hit harder, and the legs take less damage.");
-            case StoreItemType.TailSpikes: return ("TAIL SPIKES", "Spikes on the tail: tail hits hit harder, and the tail takes less damage.");
-            case StoreItemType.BodySpikes: return ("BODY SPIKES", "Spiked armour: body hits hit harder, and the body takes less damage.");
-            case StoreItemType.SteelTeeth: return ("STEEL TEETH", "Teeth of steel: bites and head hits hit harder.");
-            case StoreItemType.HeadSpikes: return ("HEAD SPIKES", "A spiked helmet: head attacks hit harder, and the head takes less damage.");
-            case StoreItemType.MegaShield: return ("MEGA SHIELD", "Five mega shields: no damage for 10 seconds.");
-            case StoreItemType.DoubleStrength: return ("DOUBLE STRENGTH", "Five double strengths: twice the damage for 10 seconds.");
-            default: return ("TIME FREEZE", "Five time freezes: freezes the enemy for 10 seconds.");
-        }
+        var words = System.Text.RegularExpressions.Regex.Replace(type.ToString(), "(?<=.)([A-Z])", " $1");
+        return (words.ToUpperInvariant(), words);
     }
 
     // ---- helpers

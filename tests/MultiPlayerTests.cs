@@ -166,6 +166,24 @@ public class MultiPlayerTests : IDisposable
         Assert.False(players.FightButton.enabled);
     }
 
+    [Fact]
+    public void FullServerIsLeftOutOfTheServerList()
+    {
+        var joiner = Start();
+        var browser = Start();
+        BootToMultiPlayer("HOST");
+        Host("OneOnOne");
+        ChildToServerList(browser, "LOOKER");
+        ChildScreen(browser, "HostName: \"HOST\"");
+        ChildToServerList(joiner, "GUEST");
+        ChildTap(joiner, "MultiPlayerServerSelectionController.ListItemSelected HOST");
+        ChildTap(joiner, "MultiPlayerServerSelectionController.JoinButtonPressed");
+        var players = Harness.Find<MultiPlayerPlayerListController>();
+        Until(() => players.OneOnOnePlayer2Label.text == "GUEST", 10);
+        var list = ChildScreen(browser, "ServerSelectionScreen", 10, screen => !screen.Contains("HOST"));
+        Assert.DoesNotContain("PlayersConnected", list);
+    }
+
     // Advanced → address and port → Join: the error shown (then OK, back on the server list), or null once connecting.
     string JoinByAddress(string address, string port)
     {

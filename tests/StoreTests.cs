@@ -34,7 +34,7 @@ public class StoreTests
         Assert.Equal("50000", store.AvailableTeethLabel.text);
         Harness.Run("slide StoreController.StoreDraggablePanel 5");
         Assert.Equal("STEEL TEETH", store.Title.text);
-        Assert.Equal("Teeth of steel: bites and head hits hit harder.", store.Description.text);
+        Assert.Equal("Steel Teeth", store.Description.text);
 
         Harness.Tap("StoreController.BuyButtonSelected SteelTeeth", 0.5f);
         Assert.Equal("40000", store.AvailableTeethLabel.text);

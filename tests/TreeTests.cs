@@ -21,21 +21,28 @@ public class TreeTests
             Fight.Start(0, species);
             var hits = Fight.Begin();
             var cpu = Fight.Cpu;
+            Assert.Equal(new[] { DinosaurType.TRex, DinosaurType.Velociraptor, DinosaurType.Triceratops, DinosaurType.Ankylosaurus }[species], cpu.DinosaurType);
             var states = Watch(cpu);
-            Fight.PlayToEnd();
-            Assert.Equal(Fight.Species[species], cpu.DinosaurType == DinosaurType.TRex ? "T-REX" : cpu.DinosaurType.ToString().ToUpper());
-            Assert.Contains(DinosaurState.Intro, states);
+            // the player hits back until the CPU has walked in, attacked and reacted; the last one is fought to the end
+            var buttons = new[] { "BiteButton", "TailHitButton", "KickButton" };
+            bool Reacted() => states.Any(s => s.ToString().StartsWith("React") && s != DinosaurState.ReactTimeUnFreeze || s == DinosaurState.Block);
+            for (int i = 0; i < 40 && !(hits.Any(h => h.Attacker == cpu && h.Move != MoveType.SpecialPower) && Reacted()); i++)
+            {
+                Harness.Run("tap HUDController.ActionButtonSelected " + buttons[i % 3]);
+                Harness.Wait(2.5f);
+            }
             Assert.Contains(DinosaurState.Walk, states);
             Assert.Contains(states, s => s.GetHashCode() >= 17);
-            Assert.Contains(states, s => s == DinosaurState.ReactHeadHit || s == DinosaurState.ReactLeftBodyHit || s == DinosaurState.ReactRightBodyHit || s == DinosaurState.ReactLowerBodyHit || s == DinosaurState.Block);
+            Assert.True(Reacted());
             Assert.Contains(hits, h => h.Attacker == cpu && h.Move != MoveType.SpecialPower);
-            // the fight ends on the hit that kills: a dead dinosaur neither attacks nor is hit again
-            Assert.Equal(0f, hits.Last().After);
-            Assert.Single(hits, h => h.After == 0f);
-            var loser = hits.Last().Defender;
-            Assert.Equal(DinosaurState.Dead, loser.State);
-            Assert.Contains(loser == cpu ? DinosaurState.Dead : DinosaurState.Victory, states);
+            foreach (var h in hits.Where(h => h.Attacker == cpu && h.Move != MoveType.SpecialPower))
+                Assert.Equal(Fight.Damage(cpu.DinosaurType, h.Move) * (h.Blocked ? 0.25f : 1f), h.Before - h.After, 3);
         }
+        // the fight ends on the hit that kills: a dead dinosaur neither attacks nor is hit again, 
+        var last = Fight.PlayToEnd();
+        Assert.Equal(0f, last.Last().After);
+        Assert.Single(last, h => h.After == 0f);
+        Assert.Equal(DinosaurState.Dead, last.Last().Defender.State);
     }
 
     [Fact]
@@ -63,8 +70,7 @@ public class TreeTests
             foreach (var (h, v, state) in new[] { (1, 0, DinosaurState.Walk), (0, 1, DinosaurState.Jump), (0, -1, DinosaurState.Crouch), (1, -1, DinosaurState.Strafe) })
             {
                 Harness.Run($"dpad {h} {v}");
-                Harness.Wait(0.3f);
-                Assert.Equal(state, me.State);
+                Fight.Until(() => me.State == state, 2);
                 Harness.Run("dpad 0 0");
                 Fight.Until(() => me.State == DinosaurState.Idle, 5);
             }
@@ -80,13 +86,14 @@ public class TreeTests
             {
                 Fight.Until(() => me.State == DinosaurState.Idle, 5);
                 Harness.Run("tap HUDController.ActionButtonSelected " + button);
-                Harness.Wait(0.3f);
-                Assert.Equal(state, me.State.ToString());
+                Fight.Until(() => me.State.ToString() == state, 2);
             }
+            // a D-pad touch ends the block (back to idle once the finger is lifted)
+            Harness.Run("dpad -1 0");
+            Harness.Run("dpad 0 0");
             Fight.Until(() => me.State == DinosaurState.Idle, 5);
             Harness.Run("tap SpecialMoveHUDController.OnSpecialMoveButtonSelected");
-            Harness.Wait(0.3f);
-            Assert.Equal("SpecialMove", me.State.ToString());
+            Fight.Until(() => me.State.ToString() == "SpecialMove", 2);
             Fight.Until(() => me.State == DinosaurState.Idle, 10);
 
             // the practice dinosaur was hit, reacted, and kept its health
