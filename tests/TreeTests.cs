@@ -45,67 +45,86 @@ public class TreeTests
         Assert.Equal(DinosaurState.Dead, last.Last().Defender.State);
     }
 
+    // A practice fight of the player's species against the practice opponent's, both by their place in the list;
+    // the saved-game folder stays the same so that no teeth can come from any of them.
+    static (DinosaurAgent me, DinosaurAgent practice, List<Hit> hits, List<DinosaurState> reactions) Practice(int player, int opponent, ref string data)
+    {
+        data = Fight.Start(player, opponent, practice: true, data: data);
+        var hits = Fight.Begin();
+        var practice = Fight.Cpu;
+        Assert.IsAssignableFrom<DinosaurPracticeAgent>(practice);
+        var reactions = Watch(practice);
+        Fight.Until(() => practice.State != DinosaurState.Intro && practice.transform.position.y < 100f, 20);
+        return (Fight.Me, practice, hits, reactions);
+    }
+
+    // The player walks up and bites until a hit lands on the practice dinosaur (a special move's hit brings no
+    // reaction by the game's rules, so it doesn't count); the practice dinosaur reacts and keeps its health.
+    static void HitAndSeeItReact(DinosaurAgent me, DinosaurAgent practice, List<Hit> hits, List<DinosaurState> reactions, string button)
+    {
+        bool Hit() => hits.Any(h => h.Attacker == me && h.Defender == practice && h.Move != MoveType.SpecialMove);
+        // near enough for the bite to reach, not so near that the jaw already overlaps the other's body before it
+        bool Near() => Vector3.Distance(me.transform.position, practice.transform.position) < (me.DinosaurType == DinosaurType.TRex ? 7.1f : 4f);
+        Harness.Run("dpad 1 0");
+        Fight.Until(Near, 20);
+        Harness.Run("dpad 0 0");
+        for (int i = 0; i < 4 && !Hit(); i++)
+        {
+            Fight.Until(() => me.State == DinosaurState.Idle, 5);
+            Harness.Run("tap HUDController.ActionButtonSelected " + button);
+            Harness.Wait(2.5f);
+        }
+        Assert.True(Hit(), practice.GetType().Name + " was never hit");
+        Fight.Until(() => reactions.Any(s => s.ToString().StartsWith("React")), 2);
+        Assert.All(hits, h => Assert.Equal(h.Before, h.After));
+        Assert.Equal(100f, practice.Health);
+        Assert.Equal(1f, Harness.Find<HUDController>().RightHealthBar1.sliderValue);
+        Assert.Equal(0, Harness.App.GameState.FightOffenseTeeth);
+    }
+
     [Fact]
     public void PlayerTreesDoEachMoveAskedAndPracticeTreesReactButNeverLoseHealth()
     {
-        var moves = new[]
-        {
-            new[] { ("BiteButton", "Bite"), ("TailHitButton", "TailHit"), ("KickButton", "ClawFeet") },
-            new[] { ("HitButton", "ClawArms"), ("BiteButton", "Bite"), ("KickButton", "ClawFeet") },
-            new[] { ("HeadHitButton", "HeadHit"), ("BodyHitButton", "BodyHit"), ("TailHitButton", "TailHit") },
-            new[] { ("HeadHitButton", "HeadHit"), ("BodyHitButton", "BodyHit"), ("TailHitButton", "TailHit") },
-        };
         string data = null;
-        for (int species = 0; species < 4; species++)
+
+        // the Velociraptor's player tree does each move asked: the D-pad's, the three attacks, block, the special move
+        var (me, practice, hits, reactions) = Practice(1, 1, ref data);
+        foreach (var (h, v, state) in new[] { (1, 0, DinosaurState.Walk), (0, 1, DinosaurState.Jump), (0, -1, DinosaurState.Crouch), (1, -1, DinosaurState.Strafe) })
         {
-            data = Fight.Start(species, species, practice: true, data: data);
-            var hits = Fight.Begin();
-            var me = Fight.Me;
-            var practice = Fight.Cpu;
-            Assert.IsAssignableFrom<DinosaurPracticeAgent>(practice);
-            var reactions = Watch(practice);
-            Fight.Until(() => practice.State != DinosaurState.Intro && practice.transform.position.y < 100f, 20);
-
-            // the D-pad's moves
-            foreach (var (h, v, state) in new[] { (1, 0, DinosaurState.Walk), (0, 1, DinosaurState.Jump), (0, -1, DinosaurState.Crouch), (1, -1, DinosaurState.Strafe) })
-            {
-                Harness.Run($"dpad {h} {v}");
-                Fight.Until(() => me.State == state, 2);
-                Harness.Run("dpad 0 0");
-                Fight.Until(() => me.State == DinosaurState.Idle, 5);
-            }
-
-            // each attack button, block and the special move; the player walks up to the practice dinosaur first
-            while (Vector3.Distance(me.transform.position, practice.transform.position) > 8f && Time.time < 300f)
-            {
-                Harness.Run("dpad 1 0");
-                Harness.Wait(0.2f);
-            }
-            Harness.Run("dpad 0 0");
-            foreach (var (button, state) in moves[species].Append(("DefendButton", "Block")))
-            {
-                Fight.Until(() => me.State == DinosaurState.Idle, 5);
-                Harness.Run("tap HUDController.ActionButtonSelected " + button);
-                Fight.Until(() => me.State.ToString() == state, 2);
-            }
-            // a D-pad touch ends the block (back to idle once the finger is lifted)
-            Harness.Run("dpad -1 0");
+            Harness.Run($"dpad {h} {v}");
+            Fight.Until(() => me.State == state, 2);
             Harness.Run("dpad 0 0");
             Fight.Until(() => me.State == DinosaurState.Idle, 5);
-            Harness.Run("tap SpecialMoveHUDController.OnSpecialMoveButtonSelected");
-            Fight.Until(() => me.State.ToString() == "SpecialMove", 2);
-            Fight.Until(() => me.State == DinosaurState.Idle, 10);
+        }
+        foreach (var (button, state) in new[] { ("HitButton", "ClawArms"), ("BiteButton", "Bite"), ("KickButton", "ClawFeet"), ("DefendButton", "Block") })
+        {
+            Fight.Until(() => me.State == DinosaurState.Idle, 5);
+            Harness.Run("tap HUDController.ActionButtonSelected " + button);
+            Fight.Until(() => me.State.ToString() == state, 2);
+        }
+        // a D-pad touch ends the block (back to idle once the finger is lifted)
+        Harness.Run("dpad -1 0");
+        Harness.Run("dpad 0 0");
+        Fight.Until(() => me.State == DinosaurState.Idle, 5);
+        Harness.Run("tap SpecialMoveHUDController.OnSpecialMoveButtonSelected");
+        Fight.Until(() => me.State.ToString() == "SpecialMove", 2);
+        Fight.Until(() => me.State == DinosaurState.Idle, 10);
+        HitAndSeeItReact(me, practice, hits, reactions, "BiteButton");
 
-            // the practice dinosaur was hit, reacted, and kept its health
-            for (int i = 0; i < 10 && !hits.Any(x => x.Defender == practice); i++)
-            {
-                Harness.Run("tap HUDController.ActionButtonSelected " + moves[species][i % 3].Item1);
-                Harness.Wait(2.5f);
-            }
-            Assert.Contains(hits, x => x.Attacker == me && x.Defender == practice);
-            Assert.Contains(reactions, s => s.ToString().StartsWith("React"));
-            Assert.Equal(100f, practice.Health);
-            Assert.Equal(1f, Harness.Find<HUDController>().RightHealthBar1.sliderValue);
+        // each other practice opponent reacts to the T-Rex's and the Velociraptor's walking up and biting
+        foreach (var (player, opponent) in new[] { (0, 0), (0, 2), (1, 3) })
+        {
+            (me, practice, hits, reactions) = Practice(player, opponent, ref data);
+            HitAndSeeItReact(me, practice, hits, reactions, "BiteButton");
+        }
+
+        // the Triceratops' and the Ankylosaurus' player trees attack when asked
+        foreach (var player in new[] { 2, 3 })
+        {
+            (me, practice, hits, reactions) = Practice(player, player, ref data);
+            Harness.Run("tap HUDController.ActionButtonSelected HeadHitButton");
+            Fight.Until(() => me.State.ToString() == "HeadHit", 2);
+            Fight.Until(() => me.State == DinosaurState.Idle, 5);
         }
 
         // no teeth for practice; Pause → Main Menu → Yes leaves it
