@@ -118,10 +118,15 @@ public class TreeTests
             HitAndSeeItReact(me, practice, hits, reactions, "BiteButton");
         }
 
-        // the Triceratops' and the Ankylosaurus' player trees attack when asked
+        // the Triceratops' and the Ankylosaurus' player trees walk and attack when asked
         foreach (var player in new[] { 2, 3 })
         {
             (me, practice, hits, reactions) = Practice(player, player, ref data);
+            var from = me.transform.position;
+            Harness.Run("dpad 1 0");
+            Fight.Until(() => Vector3.Distance(me.transform.position, from) > 1f, 3);
+            Harness.Run("dpad 0 0");
+            Fight.Until(() => me.State == DinosaurState.Idle, 5);
             Harness.Run("tap HUDController.ActionButtonSelected HeadHitButton");
             Fight.Until(() => me.State.ToString() == "HeadHit", 2);
             Fight.Until(() => me.State == DinosaurState.Idle, 5);

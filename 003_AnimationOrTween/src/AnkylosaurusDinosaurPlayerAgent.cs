@@ -447,6 +447,7 @@ public class AnkylosaurusDinosaurPlayerAgent : DinosaurPlayerAgent {
 	
 	public BehaveResult InitWalkAction(Tree sender) {
 		State = DinosaurState.Walk;
+		LocomotionState = LocomotionState.Walk;
 		return BehaveResult.Running;
 	}
 	
@@ -460,6 +461,7 @@ public class AnkylosaurusDinosaurPlayerAgent : DinosaurPlayerAgent {
 	
 	public BehaveResult InitCrouchAction(Tree sender) {
 		State = DinosaurState.Crouch;
+		LocomotionState = LocomotionState.Crouch;
 		return BehaveResult.Running;
 	}
 	
@@ -473,6 +475,7 @@ public class AnkylosaurusDinosaurPlayerAgent : DinosaurPlayerAgent {
 	
 	public BehaveResult InitJumpAction(Tree sender) {
 		State = DinosaurState.Jump;
+		LocomotionState = LocomotionState.Jump;
 		return BehaveResult.Running;
 	}
 	
@@ -486,6 +489,7 @@ public class AnkylosaurusDinosaurPlayerAgent : DinosaurPlayerAgent {
 	
 	public BehaveResult InitStrafeAction(Tree sender) {
 		State = DinosaurState.Strafe;
+		LocomotionState = LocomotionState.Strafe;
 		return BehaveResult.Running;
 	}
 	

@@ -481,6 +481,7 @@
 
         public BehaveResult InitWalkAction(Behave.Runtime.Tree sender) {
             State = DinosaurState.Walk;
+            LocomotionState = LocomotionState.Walk;
             return BehaveResult.Running;
         }
 
@@ -494,6 +495,7 @@
 
         public BehaveResult InitCrouchAction(Behave.Runtime.Tree sender) {
             State = DinosaurState.Crouch;
+            LocomotionState = LocomotionState.Crouch;
             return BehaveResult.Running;
         }
 
@@ -507,6 +509,7 @@
 
         public BehaveResult InitJumpAction(Behave.Runtime.Tree sender) {
             State = DinosaurState.Jump;
+            LocomotionState = LocomotionState.Jump;
             return BehaveResult.Running;
         }
 
@@ -520,6 +523,7 @@
 
         public BehaveResult InitStrafeAction(Behave.Runtime.Tree sender) {
             State = DinosaurState.Strafe;
+            LocomotionState = LocomotionState.Strafe;
             return BehaveResult.Running;
         }
 
