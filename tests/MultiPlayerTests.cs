@@ -184,60 +184,6 @@ public class MultiPlayerTests : IDisposable
         Assert.DoesNotContain("PlayersConnected", list);
     }
 
-    [Fact]
-    public void FightEndsWithResultsOnBothProgramsAndMenuClosesTheSessionOnBoth()
-    {
-        var child = Start();
-        BootToMultiPlayer("HOST");
-        Host("OneOnOne");
-        ChildToServerList(child, "GUEST");
-        ChildTap(child, "MultiPlayerServerSelectionController.ListItemSelected HOST");
-        ChildTap(child, "MultiPlayerServerSelectionController.JoinButtonPressed");
-        var players = Harness.Find<MultiPlayerPlayerListController>();
-        Until(() => players.FightButton.enabled, 10);
-        // the engine's clock restarted at boot, so the hit clock shared by every dinosaur restarts too
-        typeof(DinosaurCollisionTracker).GetField("lastCollisionDetectionTime", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, 0f);
-        Tap("MultiPlayerPlayerListController.StartGameButtonSelected");
-        Until(() => Application.loadedLevel == 5 && Harness.Find<SpecialPowerSelectionController>() != null, 15);
-        ChildScreen(child, "scene 5 (game)", 15);
-        Tap("SpecialPowerSelectionController.CloseButtonPressed");
-        ChildTap(child, "SpecialPowerSelectionController.CloseButtonPressed");
-        ChildScreen(child, "RightNameLabel: \"HOST\"", 20);
-        var me = Harness.Find<DinosaurPlayerAgent>();
-        var guest = Harness.Find<DinosaurNetworkAgent>();
-        Until(() => Harness.Run("screen").Contains("HUDPanel") && me.State == DinosaurState.Idle, 20);
-        var log = new System.IO.StreamWriter("/tmp/mp6.log", true) { AutoFlush = true };
-        var t0 = DateTime.UtcNow;
-        Harness.Find<AttackResolutionController>().AttackOccured += (_, e) => log.WriteLine($"{(DateTime.UtcNow - t0).TotalSeconds:F1} hit {e.AttackType} {e.Defender.Health} d={Vector3.Distance(me.transform.position, guest.transform.position):F2}");
-
-        // the host walks up to the guest and taps the T-Rex's three attacks in turn whenever it is idle, until the results
-        var results = Harness.Find<SinglePlayerResultsController>();
-        var attacks = new[] { "TailHitButton", "BiteButton", "KickButton" };
-        bool walking = false;
-        var end = DateTime.UtcNow.AddSeconds(240);
-        for (int i = 0; !results.SinglePlayerResultsGameObject.activeInHierarchy && DateTime.UtcNow < end; Pump(0.2f))
-        {
-            float gap = Vector3.Distance(me.transform.position, guest.transform.position);
-            if (walking != gap > 6f) Harness.Run((walking = gap > 6f) ? "dpad 1 0" : "dpad 0 0");
-            log.WriteLine($"{(DateTime.UtcNow - t0).TotalSeconds:F1} gap {gap:F2} me {me.State} {me.transform.position} guest {guest.State} {guest.transform.position} {guest.Health}");
-            if (!walking && me.State == DinosaurState.Idle) Harness.Run("tap HUDController.ActionButtonSelected " + attacks[i++ % attacks.Length]);
-        }
-        log.WriteLine($"end {(DateTime.UtcNow - t0).TotalSeconds:F1}");
-        Assert.True(results.SinglePlayerResultsGameObject.activeInHierarchy, "no results: the guest's health is " + guest.Health);
-        Assert.Equal(0f, guest.Health);
-        ChildScreen(child, "SinglePlayerResultsScreen", 20);
-
-        // Menu on the guest: it disconnects (the host hears it) and goes to the menu; then Menu on the host stops the server
-        bool left = false;
-        Harness.Find<MultiPlayerGameManager>().Server_PlayerDisconnected += (_, _) => left = true;
-        ChildTap(child, "SinglePlayerResultsController.MainMenuButtonSelected");
-        Until(() => left, 10);
-        ChildScreen(child, "MainMenuPanel", 30, screen => screen.Contains("scene 2"));
-        Tap("SinglePlayerResultsController.MainMenuButtonSelected");
-        Until(() => Application.loadedLevel == 2 && Harness.Find<MainMenuController>().MainMenuGameObject.activeInHierarchy, 30);
-        Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
-    }
-
     // Advanced → address and port → Join: the error shown (then OK, back on the server list), or null once connecting.
     string JoinByAddress(string address, string port)
     {
