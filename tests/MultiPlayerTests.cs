@@ -87,9 +87,13 @@ public class MultiPlayerTests : IDisposable
         ChildScreen(child, "RightNameLabel: \"HOST\"", 20);
         Until(() => Harness.Find<HUDController>().RightNameLabel.text == "GUEST" && Harness.Run("screen").Contains("HUDPanel"), 20);
 
+        // the guest's moves are played here by its network dinosaur's tree
+        var played = new List<DinosaurState>();
+        Harness.Find<DinosaurNetworkAgent>().DinosaurStateChanged += (_, e) => played.Add(e.ToState);
         ChildTap(child, "HUDController.ActionButtonSelected BiteButton");
+        Until(() => moves.Contains("Bite") && played.Any(s => s.ToString() == "Bite") && played.Last() == DinosaurState.Idle, 5);
         Say(child, "dpad 1 0");
-        Until(() => moves.Contains("Bite") && motions.Contains(1f), 5);
+        Until(() => motions.Contains(1f) && played.Contains(DinosaurState.Walk), 5);
         Say(child, "dpad 0 0");
 
         Tap("HUDController.PauseButtonSelected");
@@ -182,6 +186,79 @@ public class MultiPlayerTests : IDisposable
         Until(() => players.OneOnOnePlayer2Label.text == "GUEST", 10);
         var list = ChildScreen(browser, "ServerSelectionScreen", 10, screen => !screen.Contains("HOST"));
         Assert.DoesNotContain("PlayersConnected", list);
+    }
+
+    [Fact]
+    public void FightEndsWithResultsOnBothProgramsAndMenuClosesTheSession()
+    {
+        Harness.Boot(); // this engine stays on its main menu: both peers are started programs on real time
+        var host = Start();
+        var guest = Start();
+        ChildToMultiPlayer(host, "HOST");
+        ChildTap(host, "MultiPlayerNetworkModeSelectionController.HostButtonSelected");
+        ChildTap(host, "DinosaurSelectionController.ContinueButtonSelected");
+        ChildTap(host, "LevelSelectionController.ContinueButtonSelected");
+        ChildTap(host, "MultiPlayerGameTypeSelectionController.OneOnOneButtonSelected");
+        var port = int.Parse(System.Text.RegularExpressions.Regex.Match(ChildScreen(host, "Waiting for opponent"), "127.0.0.1 : (\\d+)").Groups[1].Value);
+        ChildToServerList(guest, "GUEST");
+        ChildScreen(guest, "HostName: \"HOST\"");
+        Assert.NotEmpty(Directory.GetFiles(registry, "*.json"));
+        ChildTap(guest, "MultiPlayerServerSelectionController.ListItemSelected HOST");
+        ChildTap(guest, "MultiPlayerServerSelectionController.JoinButtonPressed");
+        ChildScreen(host, "Player2Name: \"GUEST\"");
+        ChildTap(host, "MultiPlayerPlayerListController.StartGameButtonSelected");
+        ChildScreen(host, "scene 5", 20);
+        ChildScreen(guest, "scene 5", 20);
+        ChildTap(host, "SpecialPowerSelectionController.CloseButtonPressed");
+        ChildTap(guest, "SpecialPowerSelectionController.CloseButtonPressed");
+        ChildScreen(host, "HUDPanel", 30);
+        ChildScreen(guest, "HUDPanel", 30);
+
+        // the host walks up to the guest and strikes in turn until the game is over on both programs
+        var strikes = new[] { "TailHitButton", "BiteButton", "KickButton" };
+        var end = DateTime.UtcNow.AddSeconds(150);
+        string hostScreen = "", guestScreen = "", health = null;
+        int unchanged = 0;
+        Say(host, "dpad 1 0"); Pump(2); Say(host, "dpad 0 0");
+        for (int i = 0; DateTime.UtcNow < end; i++)
+        {
+            Say(host, "tap HUDController.ActionButtonSelected " + strikes[i % 3]);
+            Pump(1.5f);
+            if (i % 4 != 3) continue;
+            hostScreen = ChildScreenNow(host);
+            guestScreen = ChildScreenNow(guest);
+            if (hostScreen.Contains("SinglePlayerResultsScreen") && guestScreen.Contains("SinglePlayerResultsScreen")) break;
+            var now = string.Join("|", (hostScreen + "\n" + guestScreen).Split('\n').Where(l => l.Contains("HealthBar")));
+            unchanged = now == health ? unchanged + 1 : 0;
+            health = now;
+            if (unchanged >= 3) { Say(host, "dpad 1 0"); Pump(1); Say(host, "dpad 0 0"); unchanged = 0; } // out of reach: walk again
+        }
+        Assert.True(hostScreen.Contains("SinglePlayerResultsScreen"), "host:\n" + hostScreen);
+        Assert.True(guestScreen.Contains("SinglePlayerResultsScreen"), "guest:\n" + guestScreen);
+
+        ChildTap(guest, "SinglePlayerResultsController.MainMenuButtonSelected");
+        Assert.Contains("scene 2 (menu)", ChildScreen(guest, "MainMenuPanel", 30));
+        // the host may first hear the guest leave, as the code is written ("A Player has left the game.", OK)
+        var waitLeft = DateTime.UtcNow.AddSeconds(5);
+        while (DateTime.UtcNow < waitLeft && !(hostScreen = ChildScreenNow(host)).Contains("A Player has left the game.")) Pump(0.5f);
+        if (hostScreen.Contains("A Player has left the game.")) ChildTap(host, "MessageDialogController.OkButtonSelected");
+        if (ChildScreenNow(host).Contains("SinglePlayerResultsScreen")) ChildTap(host, "SinglePlayerResultsController.MainMenuButtonSelected");
+        Assert.Contains("scene 2 (menu)", ChildScreen(host, "MainMenuPanel", 30));
+
+        // the session is closed: nothing is advertised and the host's port no longer takes connections
+        Assert.Empty(Directory.GetFiles(registry, "*.json"));
+        using var probe = new System.Net.Sockets.TcpClient();
+        Assert.Throws<System.Net.Sockets.SocketException>(() => probe.Connect(System.Net.IPAddress.Loopback, port));
+    }
+
+    // The other program's screen as it is now.
+    string ChildScreenNow(Process child)
+    {
+        int from = Lines(child);
+        Say(child, "screen");
+        ChildLine(child, from, l => l.StartsWith("scene "), 3);
+        Pump(0.3f);
+        return string.Join("\n", Since(child, from));
     }
 
     // Advanced → address and port → Join: the error shown (then OK, back on the server list), or null once connecting.
