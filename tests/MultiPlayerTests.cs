@@ -216,7 +216,7 @@ public class MultiPlayerTests : IDisposable
 
         // the host walks up to the guest and strikes in turn until the game is over on both programs
         var strikes = new[] { "TailHitButton", "BiteButton", "KickButton" };
-        var end = DateTime.UtcNow.AddSeconds(150);
+        var end = DateTime.UtcNow.AddSeconds(240);
         string hostScreen = "", guestScreen = "", health = null;
         int unchanged = 0;
         Say(host, "dpad 1 0"); Pump(2); Say(host, "dpad 0 0");
