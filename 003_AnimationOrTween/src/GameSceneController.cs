@@ -207,14 +207,7 @@ public class GameSceneController : MonoBehaviour
 		{
 				FacebookHelper.MessagePosted -= FacebookHelper_MessagePosted;
 				FacebookHelper.MessagePostingFailed -= FacebookHelper_MessagePostingFailed;
-				if (_gameState.IsMultiPlayer) {
-						DeregisterMultiPlayerEventHandlers ();
-						if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame) {
-								_appController.StopServer ();
-						} else {
-								_appController.DisconnectFromServer ();
-						}
-				}
+				LeaveMultiPlayerSession ();
 				SceneNavigationEventArgs e = new SceneNavigationEventArgs ();
 				e.FromScene = CurrentGameScene;
 				e.ToScene = Scene.MenuScene;
@@ -268,20 +261,26 @@ public class GameSceneController : MonoBehaviour
 				SinglePlayerResultsController.Show ();
 		}
 
+		// leaves a multiplayer game: the host stops its server, a client disconnects
+		void LeaveMultiPlayerSession ()
+		{
+				if (_gameState.IsMultiPlayer) {
+						DeregisterMultiPlayerEventHandlers ();
+						if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame) {
+								_appController.StopServer ();
+						} else {
+								_appController.DisconnectFromServer ();
+						}
+				}
+		}
+
 		void MessageDialogController_DialogDismissed (object sender, DialogDismissedEventArgs eventArgs)
 		{
 				string dialogContext = eventArgs.Context.ToString ();
 				if (dialogContext == "PauseMainMenu") {
 						if (eventArgs.DialogResult == DialogResult.Yes) {
 								PauseMenuController.Hide ();
-								if (_gameState.IsMultiPlayer) {
-										DeregisterMultiPlayerEventHandlers ();
-										if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame) {
-												_appController.StopServer ();
-										} else {
-												_appController.DisconnectFromServer ();
-										}
-								}
+								LeaveMultiPlayerSession ();
 								SceneNavigationEventArgs e = new SceneNavigationEventArgs ();
 								e.FromScene = CurrentGameScene;
 								e.ToScene = Scene.MenuScene;
@@ -297,14 +296,7 @@ public class GameSceneController : MonoBehaviour
 						}
 				} else if (dialogContext == "MultiPlayer") {
 						if (eventArgs.DialogResult == DialogResult.Ok) {
-								if (_gameState.IsMultiPlayer) {
-										DeregisterMultiPlayerEventHandlers ();
-										if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame) {
-												_appController.StopServer ();
-										} else {
-												_appController.DisconnectFromServer ();
-										}
-								}
+								LeaveMultiPlayerSession ();
 								SceneNavigationEventArgs e = new SceneNavigationEventArgs ();
 								e.FromScene = CurrentGameScene;
 								e.ToScene = Scene.MenuScene;
