@@ -15,10 +15,6 @@ namespace Android
         private static int _lastStartId;
         private readonly string _javaPackage;
 
-        public InAppBillingHelper() : this(string.Empty)
-        {
-        }
-
         // The catalogue (InAppProducts.json) names its products relative to the helper's Java package.
         public InAppBillingHelper(string javaPackage)
         {

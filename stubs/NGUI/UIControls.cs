@@ -7,15 +7,12 @@ using UnityEngine;
 /// </summary>
 public class UIButtonMessage : MonoBehaviour
 {
-    public enum Trigger { OnClick, OnPress, OnRelease }
-
     public GameObject target;
     public string functionName;
-    public Trigger trigger = Trigger.OnClick;
 
     void OnClick()
     {
-        if (enabled && trigger == Trigger.OnClick && IsReachable()) Send();
+        if (enabled && IsReachable()) Send();
     }
 
     /// <summary>

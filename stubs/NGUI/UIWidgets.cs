@@ -18,13 +18,11 @@ public class UIWidget : MonoBehaviour
 
 public class UILabel : UIWidget
 {
-    public UIFont font;
     public string text = "";
 }
 
 public class UISprite : UIWidget
 {
-    public UIAtlas atlas;
     public string spriteName;
 }
 

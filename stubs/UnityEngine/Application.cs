@@ -5,16 +5,13 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer }
-    public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+    public enum NetworkReachability { NotReachable, ReachableViaLocalAreaNetwork = 2 }
 
     public static class Application
     {
         public static int loadedLevel { get; internal set; }
         public static void LoadLevel(int index) => Engine.LoadLevel(index);
         public static string persistentDataPath { get { Directory.CreateDirectory(Engine.PersistentDataPath); return Engine.PersistentDataPath; } }
-        public static RuntimePlatform platform => OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : RuntimePlatform.LinuxPlayer;
-        public static bool isEditor => false;
         public static NetworkReachability internetReachability => Engine.InternetReachability;
         public static void CaptureScreenshot(string filename)
             => File.WriteAllBytes(Path.Combine(persistentDataPath, filename), Png.Blank(Screen.width, Screen.height));
@@ -43,13 +40,10 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
-        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        UpArrow = 273, DownArrow, RightArrow, LeftArrow, Menu = 319,
+        J = 106, K, L, M,
     }
 
-    // Headless input: one finger at most (Engine.Touch), no mouse buttons; axes and key presses come from Engine.SetAxis/PressKey.
+    // Headless input: one finger at most (Engine.Touch); no mouse buttons, axes or key presses.
     public static class Input
     {
         public static int touchCount => Engine.touch.HasValue ? 1 : 0;
@@ -58,9 +52,8 @@ namespace UnityEngine
         public static Vector3 mousePosition => Vector3.zero;
         public static bool GetMouseButton(int button) => false;
         public static bool GetMouseButtonUp(int button) => false;
-        public static bool GetKeyDown(KeyCode key) => Engine.keysDown.Contains(key);
-        public static float GetAxis(string axisName) => Engine.axes.TryGetValue(axisName, out var v) ? v : 0f;
-        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
+        public static bool GetKeyDown(KeyCode key) => false;
+        public static float GetAxis(string axisName) => 0f;
     }
 
     // Registered prefabs by name (Engine.RegisterPrefab); art of any other kind is a blank placeholder.
@@ -93,6 +86,5 @@ namespace UnityEngine
             return Engine.assets[(path, type)] = asset;
         }
         public static void UnloadAsset(Object assetToUnload) { }
-        public static void UnloadUnusedAssets() { }
     }
 }

@@ -16,9 +16,6 @@ namespace UnityEngine
         internal static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         internal static readonly List<Collider> colliders = new List<Collider>();
         internal static readonly List<Coroutine> routines = new List<Coroutine>();
-        internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
-        internal static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> keysPending = new HashSet<KeyCode>();
         internal static Touch? touch;
         static Vector2? touchTo;
         static bool touchMoved;
@@ -43,7 +40,7 @@ namespace UnityEngine
             objects.Clear(); behaviours.Clear(); colliders.Clear(); routines.Clear(); destroys.Clear();
             lock (posted) posted.Clear();
             scenes.Clear(); prefabMakers.Clear(); prefabs.Clear(); assets.Clear();
-            axes.Clear(); keysDown.Clear(); keysPending.Clear(); touch = null; touchMoved = false;
+            touch = null; touchMoved = false;
             prefabMode = 0; inFrame = loading = false; pendingLevel = -1;
             Time.ResetClock();
             Random.seed = 0;
@@ -55,8 +52,6 @@ namespace UnityEngine
         public static void RegisterScene(int buildIndex, Action build) => scenes[buildIndex] = build;
         public static void RegisterPrefab(string name, Func<GameObject> make) { prefabMakers[name] = make; prefabs.Remove(name); }
         public static void Post(Action action) { lock (posted) posted.Enqueue(action); }
-        public static void SetAxis(string axis, float value) => axes[axis] = value;
-        public static void PressKey(KeyCode key) => keysPending.Add(key);
         // One finger (fingerId 0) from the next Frame: down at or moved to a screen position, or lifted (null).
         public static void Touch(Vector2? position) { touchTo = position; touchMoved = true; }
 
@@ -82,7 +77,6 @@ namespace UnityEngine
                     lock (posted) { if (posted.Count == 0) break; a = posted.Dequeue(); }
                     try { a(); } catch (Exception ex) { Debug.LogError(ex); }
                 }
-                keysDown.Clear(); keysDown.UnionWith(keysPending); keysPending.Clear();
                 if (touch?.phase == TouchPhase.Ended) touch = null;
                 if (touchMoved && (touchTo.HasValue || touch.HasValue))
                     touch = new Touch { position = touchTo ?? touch.Value.position, phase = !touchTo.HasValue ? TouchPhase.Ended : touch.HasValue ? TouchPhase.Moved : TouchPhase.Began };
@@ -573,10 +567,7 @@ namespace UnityEngine
             lock (log) log.WriteLine(kind + (message?.ToString() ?? "Null"));
         }
         public static void Log(object message) => Write("", message);
-        public static void Log(object message, Object context) => Write("", message);
         public static void LogWarning(object message) => Write("Warning: ", message);
-        public static void LogWarning(object message, Object context) => Write("Warning: ", message);
         public static void LogError(object message) => Write("Error: ", message);
-        public static void LogError(object message, Object context) => Write("Error: ", message);
     }
 }

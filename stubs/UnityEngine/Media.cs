@@ -14,15 +14,12 @@ namespace UnityEngine
         public Dictionary<string, Func<Animator, float>> Curves = new Dictionary<string, Func<Animator, float>>();
         Dictionary<string, float> floats = new Dictionary<string, float>();
         Dictionary<string, bool> bools = new Dictionary<string, bool>();
-        Dictionary<string, int> ints = new Dictionary<string, int>();
         public float speed = 1f;
 
         public float GetFloat(string name) => Curves != null && Curves.TryGetValue(name, out var f) ? f(this) : floats.TryGetValue(name, out var v) ? v : 0f;
         public void SetFloat(string name, float value) => floats[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out var v) && v;
         public void SetBool(string name, bool value) => bools[name] = value;
-        public int GetInteger(string name) => ints.TryGetValue(name, out var v) ? v : 0;
-        public void SetInteger(string name, int value) => ints[name] = value;
     }
 
     public class AnimationClip : Object
@@ -37,16 +34,12 @@ namespace UnityEngine
         [NonSerialized] string playing;
         [NonSerialized] float until;
 
-        public bool Play() => Play(clip != null ? clip.name : "");
         public bool Play(string animation)
         {
             playing = animation;
             until = Time.time + (clip != null && clip.name == animation ? clip.length : 1f);
             return true;
         }
-        public void Stop() => playing = null;
-        public bool IsPlaying(string name) => playing == name && Time.time < until;
-        public bool isPlaying => playing != null && Time.time < until;
     }
 
     public class AudioClip : Object
@@ -59,18 +52,17 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public float volume = 1f, pitch = 1f;
-        public bool loop, mute, playOnAwake = true;
+        public bool loop, playOnAwake = true;
         [NonSerialized] float until = -1f;
         [NonSerialized] bool playing;
 
         public void Play() { playing = clip != null; until = Time.realtimeSinceStartup + (clip != null ? clip.length : 0f); }
         public void Stop() => playing = false;
         public void PlayOneShot(AudioClip c) { }
-        public void PlayOneShot(AudioClip c, float volumeScale) { }
         public bool isPlaying => playing && (loop || Time.realtimeSinceStartup < until);
     }
 
-    // Recorder: playing after Play until Stop (or the duration passed, when not looping); Pause keeps it alive.
+    // Recorder: playing after Play until the duration passed (for ever while looping); Pause keeps it alive.
     public class ParticleSystem : Component
     {
         public float duration = 1f, playbackSpeed = 1f;
@@ -79,7 +71,6 @@ namespace UnityEngine
         [NonSerialized] float until;
 
         public void Play() { if (!paused) until = Time.time + duration; playing = true; paused = false; }
-        public void Stop() => playing = paused = false;
         public void Pause() { if (isPlaying) { paused = true; playing = false; } }
         public bool isPlaying => playing && (loop || Time.time < until);
         public bool isPaused => paused;
@@ -107,7 +98,6 @@ namespace UnityEngine
             set { if (mats.Length == 0) mats = new Material[1]; mats[0] = value; }
         }
         public Material sharedMaterial { get => mats.Length > 0 ? mats[0] : null; set { if (mats.Length == 0) mats = new Material[1]; mats[0] = value; } }
-        public Material[] sharedMaterials { get => mats; set => mats = value ?? new Material[0]; }
     }
     public class MeshRenderer : Renderer { }
     public class SkinnedMeshRenderer : Renderer { }
@@ -130,15 +120,12 @@ namespace UnityEngine
         }
         public float GetFloat(string name) => floats.TryGetValue(name, out var v) ? v : 0f;
         public void SetFloat(string name, float value) => floats[name] = value;
-        public Color GetColor(string name) => colors.TryGetValue(name, out var v) ? v : Color.white;
         public void SetColor(string name, Color value) => colors[name] = value;
         public Texture GetTexture(string name) => textures.TryGetValue(name, out var v) ? v : null;
         public void SetTexture(string name, Texture value) => textures[name] = value;
         public Vector2 GetTextureOffset(string name) => offsets.TryGetValue(name, out var v) ? v : Vector2.zero;
         public void SetTextureOffset(string name, Vector2 value) => offsets[name] = value;
-        public Vector2 GetTextureScale(string name) => scales.TryGetValue(name, out var v) ? v : Vector2.one;
         public void SetTextureScale(string name, Vector2 value) => scales[name] = value;
-        public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
         public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
     }
 
@@ -158,7 +145,7 @@ namespace UnityEngine
         public virtual int height { get; set; }
     }
 
-    public enum TextureFormat { Alpha8 = 1, ARGB4444, RGB24, RGBA32, ARGB32 }
+    public enum TextureFormat { RGB24 = 3 }
 
     public class Texture2D : Texture
     {
@@ -192,12 +179,6 @@ namespace UnityEngine
             float f = orthographic ? Screen.height / 2f / orthographicSize : Screen.height / 2f / Mathf.Tan(fieldOfView * Mathf.Deg2Rad / 2f) / (p.z == 0f ? 1e-6f : p.z);
             return new Vector3(Screen.width / 2f + p.x * f, Screen.height / 2f + p.y * f, p.z);
         }
-    }
-
-    public class Light : Behaviour
-    {
-        public float intensity = 1f;
-        public Color color = Color.white;
     }
 
     public sealed class GUILayoutOption { }
@@ -238,7 +219,6 @@ namespace UnityEngine
         public string error { get; }
         public byte[] bytes { get; } = new byte[0];
         public bool isDone => true;
-        public string text => System.Text.Encoding.UTF8.GetString(bytes);
 
         public WWW(string url)
         {

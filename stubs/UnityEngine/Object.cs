@@ -53,7 +53,6 @@ namespace UnityEngine
         public int layer;
         public Transform transform { get; }
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name)
         {
             this.name = name;
@@ -61,10 +60,6 @@ namespace UnityEngine
             transform = new Transform();
             Attach(transform);
             if (!isPrefab) Engine.objects.Add(this);
-        }
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (var t in components) AddComponent(t);
         }
 
         public GameObject gameObject => this;
@@ -104,7 +99,6 @@ namespace UnityEngine
             return null;
         }
         public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
-        public Component GetComponent(string type) => components.FirstOrDefault(c => !c.destroyed && c.GetType().Name == type);
         public Component[] GetComponents(Type type) => components.Where(c => !c.destroyed && type.IsInstanceOfType(c)).ToArray();
         public T[] GetComponents<T>() where T : Component => GetComponents(typeof(T)).Cast<T>().ToArray();
 
@@ -117,21 +111,12 @@ namespace UnityEngine
         }
         public Component GetComponentInChildren(Type type) => InChildren(type, false).FirstOrDefault();
         public T GetComponentInChildren<T>() where T : Component => (T)GetComponentInChildren(typeof(T));
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => InChildren(type, includeInactive).ToArray();
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : Component => InChildren(typeof(T), includeInactive).Cast<T>().ToArray();
         public T[] GetComponentsInChildren<T>() where T : Component => GetComponentsInChildren<T>(false);
 
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
             => Engine.Send(this, methodName, value, true, options);
         public void SendMessage(string methodName, SendMessageOptions options) => Engine.Send(this, methodName, null, false, options);
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            foreach (var t in transform.GetComponentsInChildren<Transform>(true)) if (t.gameObject.activeInHierarchy) Engine.Send(t.gameObject, methodName, value, true, SendMessageOptions.DontRequireReceiver);
-        }
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            for (var t = transform; t != null; t = t.parentT) Engine.Send(t.gameObject, methodName, value, true, SendMessageOptions.DontRequireReceiver);
-        }
 
 
         public static GameObject Find(string name)
@@ -157,31 +142,17 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public override string name { get => gameObject?.name; set => gameObject.name = value; }
         public Transform transform => gameObject?.transform;
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
 
         public Renderer renderer => GetComponent<Renderer>();
-        public AudioSource audio => GetComponent<AudioSource>();
-        public Animation animation => GetComponent<Animation>();
         public Camera camera => GetComponent<Camera>();
-        public Light light => GetComponent<Light>();
         public Collider collider => GetComponent<Collider>();
         public NetworkView networkView => GetComponent<NetworkView>();
 
         public Component GetComponent(Type type) => gameObject.GetComponent(type);
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-        public Component GetComponent(string type) => gameObject.GetComponent(type);
-        public Component[] GetComponents(Type type) => gameObject.GetComponents(type);
         public T[] GetComponents<T>() where T : Component => gameObject.GetComponents<T>();
-        public Component GetComponentInChildren(Type type) => gameObject.GetComponentInChildren(type);
         public T GetComponentInChildren<T>() where T : Component => gameObject.GetComponentInChildren<T>();
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => gameObject.GetComponentsInChildren(type, includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component => gameObject.GetComponentsInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>() where T : Component => gameObject.GetComponentsInChildren<T>(false);
-
-        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.SendMessage(methodName, value, options);
-        public void SendMessage(string methodName, SendMessageOptions options) => gameObject.SendMessage(methodName, options);
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.BroadcastMessage(methodName, value, options);
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => gameObject.SendMessageUpwards(methodName, value, options);
     }
 
     public class Behaviour : Component
@@ -209,9 +180,6 @@ namespace UnityEngine
             return r == null ? null : Engine.StartRoutine(this, r, methodName);
         }
         public void StopCoroutine(string methodName) => Engine.StopRoutines(this, methodName);
-        public void StopAllCoroutines() => Engine.StopRoutines(this, null);
-
-        public static void print(object message) => Debug.Log(message);
     }
 
 

@@ -16,7 +16,6 @@ namespace UnityEngine
         public Vector3 center = Vector3.zero;
 
         internal abstract Shape GetShape();
-        public Bounds bounds { get { var s = GetShape(); var e = s.Extents(); return new Bounds(s.c, e * 2f); } }
         internal static float MaxAbs(Vector3 v) => Math.Max(Math.Abs(v.x), Math.Max(Math.Abs(v.y), Math.Abs(v.z)));
     }
 
@@ -38,13 +37,6 @@ namespace UnityEngine
                 half = new Vector3(Math.Abs(size.x * s.x), Math.Abs(size.y * s.y), Math.Abs(size.z * s.z)) * 0.5f,
             };
         }
-    }
-
-    public class CapsuleCollider : Collider
-    {
-        public float radius = 0.5f, height = 2f;
-        public int direction = 1; // 0 x, 1 y, 2 z
-        internal override Shape GetShape() => Shape.Capsule(transform, center, radius, height, direction);
     }
 
     public class CharacterController : Collider

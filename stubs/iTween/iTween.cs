@@ -83,11 +83,6 @@ public class iTweenEvent : MonoBehaviour
         Apply(0f);
     }
 
-    public void Stop()
-    {
-        mPlaying = false;
-    }
-
     void Update()
     {
         if (!mPlaying) return;
