@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: colliders as trigger volumes (sphere, box, capsule) checked every fixed
-// step, and CharacterController.Move over a ground plane at y = 0.
+// step, and CharacterController.Move over a ground plane at y = 0, stopping at another controller.
 using System;
 using System.Collections.Generic;
 
@@ -55,11 +55,17 @@ namespace UnityEngine
 
         public CollisionFlags Move(Vector3 motion)
         {
-            var p = transform.position + motion;
+            var from = transform.position;
+            var p = from + motion;
             var flags = CollisionFlags.None;
             if (p.y <= 0f) { p.y = 0f; flags = CollisionFlags.Below; }
             transform.position = p;
             isGrounded = flags == CollisionFlags.Below;
+            // the capsule stops at another controller: a horizontal motion into it, once they touch, is dropped
+            foreach (var c in Engine.colliders)
+                if (c is CharacterController o && o != this && Physics.Live(o) && Shape.Overlap(GetShape(), o.GetShape())
+                    && Vector3.Dot(Vector3.Scale(p - from, new Vector3(1f, 0f, 1f)), o.transform.position - from) > 0f)
+                { p.x = from.x; p.z = from.z; transform.position = p; flags |= CollisionFlags.Sides; }
             return flags;
         }
     }
@@ -164,7 +170,7 @@ namespace UnityEngine
     {
         internal static Dictionary<long, (Collider, Collider)> overlaps = new Dictionary<long, (Collider, Collider)>();
 
-        static bool Live(Collider c) => !c.destroyed && c.enabled && !c.gameObject.isPrefab && c.gameObject.activeInHierarchy;
+        internal static bool Live(Collider c) => !c.destroyed && c.enabled && !c.gameObject.isPrefab && c.gameObject.activeInHierarchy;
 
         // One fixed step: OnTriggerEnter/OnTriggerExit to both sides when two volumes of different objects,
         // one of them a trigger, begin or end overlapping.
