@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+    public enum CollisionFlags { None = 0, Sides = 1, Below = 4 }
 
     public abstract class Collider : Component
     {
@@ -80,15 +80,6 @@ namespace UnityEngine
             return new Shape { kind = 1, c = c, r = r, p0 = c - axis * h, p1 = c + axis * h };
         }
 
-        public Vector3 Extents()
-        {
-            if (kind == 0) return Vector3.one * r;
-            if (kind == 1) { var d = p1 - p0; return new Vector3(Math.Abs(d.x) / 2 + r, Math.Abs(d.y) / 2 + r, Math.Abs(d.z) / 2 + r); }
-            return new Vector3(
-                Math.Abs(ax.x) * half.x + Math.Abs(ay.x) * half.y + Math.Abs(az.x) * half.z,
-                Math.Abs(ax.y) * half.x + Math.Abs(ay.y) * half.y + Math.Abs(az.y) * half.z,
-                Math.Abs(ax.z) * half.x + Math.Abs(ay.z) * half.y + Math.Abs(az.z) * half.z);
-        }
         public float Reach => kind == 0 ? r : kind == 1 ? (p1 - p0).magnitude / 2 + r : half.magnitude;
 
         Vector3 ClosestInBox(Vector3 p)
