@@ -13,6 +13,8 @@ public class FacebookTests
         Fight.Begin();
         Fight.PlayToEnd();
         var results = Harness.Find<SinglePlayerResultsController>();
+        var log = new StringWriter();
+        Engine.Log = log; // closing a dialog shown with no context logs nothing
 
         // the post: the buttons hide for the screenshot, which is saved and read back, then the stand-in accepts the post
         Assert.Equal("tapped ShareButton", Harness.Run("tap SinglePlayerResultsController.PostToFaceBookButtonSelected"));
@@ -40,7 +42,8 @@ public class FacebookTests
             screen = Harness.Run("screen");
             Assert.DoesNotContain("DialogBox", screen);
             Assert.Contains("MenuButton: button", screen);
+            Assert.Equal("", log.ToString());
         }
-        finally { Engine.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork; }
+        finally { Engine.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork; Engine.Log = TextWriter.Null; }
     }
 }

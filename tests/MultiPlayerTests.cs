@@ -96,11 +96,15 @@ public class MultiPlayerTests : IDisposable
         Until(() => motions.Contains(1f) && played.Contains(DinosaurState.Walk), 5);
         Say(child, "dpad 0 0");
 
+        // paused here, resumed by the guest: this program's game runs again (its dinosaur walks)
         Tap("HUDController.PauseButtonSelected");
         ChildScreen(child, "PauseMenuPanel");
-        Pump(1);
-        Tap("PauseMenuController.ResumeButtonSelected");
-        ChildScreen(child, "HUDPanel", 10, screen => !screen.Contains("PauseMenuPanel"));
+        ChildTap(child, "PauseMenuController.ResumeButtonSelected");
+        Until(() => Harness.Find<HUDController>().HUDPanel.activeSelf, 10);
+        var me = Harness.Find<DinosaurPlayerAgent>().transform;
+        var at = me.position;
+        Harness.Run("dpad 1 0"); Pump(1); Harness.Run("dpad 0 0");
+        Assert.True(Vector3.Distance(at, me.position) > 0.1f);
 
         Say(child, "quit");
         Until(() => Harness.Find<MessageDialogController>().Message.text == "A Player has left the game.", 5);

@@ -264,7 +264,7 @@ public class DinosaurState
 	// </summary>
 	public static explicit operator int (DinosaurState x)
 	{
-		return x.State;
+		return object.ReferenceEquals(x, null) ? -1 : x.State;
 	}
 	
 	// <summary>

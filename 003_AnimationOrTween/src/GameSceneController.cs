@@ -276,7 +276,7 @@ public class GameSceneController : MonoBehaviour
 
 		void MessageDialogController_DialogDismissed (object sender, DialogDismissedEventArgs eventArgs)
 		{
-				string dialogContext = eventArgs.Context.ToString ();
+				string dialogContext = Convert.ToString (eventArgs.Context);
 				if (dialogContext == "PauseMainMenu") {
 						if (eventArgs.DialogResult == DialogResult.Yes) {
 								PauseMenuController.Hide ();
@@ -380,6 +380,7 @@ public class GameSceneController : MonoBehaviour
 		protected void Server_GameResumed (object sender, EventArgs eventArgs)
 		{
 				PauseMenuController.Hide ();
+				GameController.ResumeGame ();
 				HUDController.Show ();
 		}
 
@@ -421,6 +422,7 @@ public class GameSceneController : MonoBehaviour
 				}
 				
 		
+				GameController.ResumeGame ();
 				HUDController.Show ();
 		}
 
