@@ -1,9 +1,9 @@
 /*
  * Chooses an Ankylosaurus clip for each game event and plays it on the single AudioSource from the
  * base class, so each call replaces whatever clip was set before. _isPlayingSpecialPower records
- * that the looping special-power sound is active. Intro, attack, impact and react calls start the
- * looping clip again after their own clip, while victory and death do not. StopSpecialPowerSound
- * stops the source and clears the flag.
+ * that the looping special-power sound is active. While it is, intro, attack, impact and react calls
+ * play their own clip once over the restarted loop; victory and death replace the loop.
+ * StopSpecialPowerSound stops the source and clears the flag.
  */
 using UnityEngine;
 
@@ -43,13 +43,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower == true)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     public override void PlayAttackSound(MoveType attackType)
@@ -74,8 +68,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
             case MoveType.SpecialMove:
                 DinoAudioSource.clip = SpecialMoveAudioClip;
                 break;
-            // Plays the same clip as the special-power loop, but only once, because loop is set to
-            // false below.
+            // Plays the same clip as the special-power loop, but only once.
             case MoveType.SpecialPower:
                 DinoAudioSource.clip = SpecialPowerAudioClip;
                 break;
@@ -84,13 +77,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower == true)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     public override void PlayImpactSound(MoveType attackType)
@@ -115,13 +102,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve impact sound of attack move. Invalid attack move for Ankylosaurus.");
                 break;
         }
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower == true)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     public override void PlayReactSound(ReactionType reactionType)
@@ -153,13 +134,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve react move for sound. Invalid react move for Ankylosaurus.");
                 break;
         }
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower == true)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -199,5 +174,21 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
+    }
+
+    /// <summary>
+    /// Plays the clip set on the source once, over the special-power loop while it is active.
+    /// </summary>
+    private void PlayCurrentClip()
+    {
+        if (_isPlayingSpecialPower == true)
+        {
+            AudioClip requestedClip = DinoAudioSource.clip;
+            PlaySpecialPowerSound();
+            if (requestedClip != null) DinoAudioSource.PlayOneShot(requestedClip);
+            return;
+        }
+        DinoAudioSource.loop = false;
+        DinoAudioSource.Play();
     }
 }
