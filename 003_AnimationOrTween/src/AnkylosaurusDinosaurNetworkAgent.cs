@@ -295,6 +295,7 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 	{
 		_tailHitStateEnterTime = _timer.Time;
 		State = AnkylosaurusDinosaurState.TailHit; 
+		DinoAudioController.PlayAttackSound(MoveType.TailHit);
 		return Behave.Runtime.BehaveResult.Running; 
 	}
 
@@ -560,7 +561,7 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 		ReactProgress = (_timer.Time - _reactLeftBodyHitStateEnterTime) / kReactLeftBodyHitDuration;
 		if ((_timer.Time - _reactLeftBodyHitStateEnterTime) > kReactLeftBodyHitDuration)
 		{
-			_resetToDefaultState = false;
+			_resetToDefaultState = true;
 			return Behave.Runtime.BehaveResult.Success;
 		}
 		return Behave.Runtime.BehaveResult.Running;
