@@ -58,8 +58,8 @@ public class BonjourHelper : MonoBehaviour
 		data.connectedPlayers = 1;
 		
 		string jsonServiceData = JsonMapper.ToJson(data);
-		AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper");
-		helper.Call("startAdvertisingService", jsonServiceData);
+		using (AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper"))
+			helper.Call("startAdvertisingService", jsonServiceData);
     }
     
     public void SetServiceRecordData(Level level, MultiPlayerGameType gameType, int playersCount, int maxPlayers)
@@ -75,26 +75,26 @@ public class BonjourHelper : MonoBehaviour
 		data.connectedPlayers = playersCount;
 		
 		string jsonServiceData = JsonMapper.ToJson(data);
-		AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper");
-		helper.Call("setServiceRecordData", jsonServiceData);
+		using (AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper"))
+			helper.Call("setServiceRecordData", jsonServiceData);
     }
 
     public void StopAdvertisingService()
     {
-    	AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper");
-		helper.Call("stopAdvertisingService");
+    	using (AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper"))
+			helper.Call("stopAdvertisingService");
     }
 
     public void StartBrowsingForService()
     {
-		AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper");
-		helper.Call("startBrowsingForService");
+		using (AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper"))
+			helper.Call("startBrowsingForService");
     }
 
     public void StopBrowsingForService()
     {
-    	AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper");
-		helper.Call("stopBrowsingForService");
+    	using (AndroidJavaObject helper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.BonjourServiceHelper"))
+			helper.Call("stopBrowsingForService");
     }
 
 }

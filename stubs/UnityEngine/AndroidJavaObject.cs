@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         private readonly object _instance;
 
@@ -33,6 +33,8 @@ namespace UnityEngine
             object result = Invoke(methodName, args);
             return result == null ? default(T) : (T)Convert.ChangeType(result, typeof(T));
         }
+
+        public void Dispose() { }
 
         private object Invoke(string methodName, object[] args)
         {
