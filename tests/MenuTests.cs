@@ -171,4 +171,22 @@ public class MenuTests
         Assert.Equal(DinosaurType.Triceratops, mine.DinosaurType);
         Assert.Equal(new[] { DinosaurAddOn.TailSpikes }, mine.AddOns.ToArray());
     }
+
+    [Fact]
+    public void CpuDinosaurKeepsNoAddOnsOfAnEarlierPickWhenThePlayerTakesNone()
+    {
+        ToMainMenu(inventory: new Inventory { TailSpikes = 1 });
+        Harness.Tap("MainMenuController.QuickFightButtonPressed", 3f);
+        Harness.Tap("DinosaurSelectionController.NextButtonSelected", 1.1f);
+        Harness.Tap("DinosaurSelectionController.NextButtonSelected", 1.1f); // Triceratops, with tail spikes
+        Harness.Tap("DinosaurSelectionController.PowerupsButtonPressed", 1f);
+        Harness.Tap("DinosaurAddOnSelectionController.PowerupItemSelected TailSpikes", 0.2f);
+        Harness.Tap("DinosaurAddOnSelectionController.PowerupsListCloseButtonPressed", 1f);
+        Harness.Tap("DinosaurSelectionController.ContinueButtonSelected", 3.5f); // the CPU's T-Rex gets one add-on
+        Harness.Tap("DinosaurSelectionController.BackButtonSelected", 3.5f);
+        Harness.Tap("DinosaurSelectionController.ContinueButtonSelected", 3.5f); // now none for the player
+        Harness.Tap("DinosaurSelectionController.ContinueButtonSelected", 3.5f);
+        Assert.True(Harness.Find<LevelSelectionController>().LevelSelelectionScreenGameObject.activeSelf);
+        Assert.Empty(Harness.App.GameState.OpponentTeam[0].DinosaurConfiguration.AddOns ?? new());
+    }
 }

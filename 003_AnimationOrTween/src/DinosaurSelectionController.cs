@@ -213,6 +213,7 @@ public class DinosaurSelectionController : ScreenController
         DinosaurAddOnDisplayController currentDinoAddOnDisplayController = (DinosaurAddOnDisplayController)DinoDetails[_currentIndex].gameObject.GetComponentInChildren(typeof(DinosaurAddOnDisplayController));
         currentDinoAddOnDisplayController.DisableAllAddOns();
         List<DinosaurAddOn> addOns = _gameState.MyTeam[0].DinosaurConfiguration.AddOns;
+        _dinoConfiguration.AddOns = null;
         if (addOns.Count > 0)
         {
             List<DinosaurAddOn> availableAddOns = DinosaurAddOnSelectionController.GetAvailableAddOns(dinosaurType);
