@@ -272,9 +272,10 @@ public class DinosaurState
 	// </summary>
 	public static bool operator == (DinosaurState x, DinosaurState y)
 	{
-		return (!object.ReferenceEquals(x, null) &&
+		return (object.ReferenceEquals(x, y) ||
+				(!object.ReferenceEquals(x, null) &&
 				!object.ReferenceEquals(y, null) &&
-				x.State == y.State);
+				x.State == y.State));
 	}
 	
 	// <summary>
@@ -282,8 +283,6 @@ public class DinosaurState
 	// </summary>
 	public static bool operator != (DinosaurState x, DinosaurState y)
 	{
-		return (!object.ReferenceEquals(x, null) &&
-				!object.ReferenceEquals(y, null) &&
-				x.State != y.State);
+		return !(x == y);
 	}
 }
