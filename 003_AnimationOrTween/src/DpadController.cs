@@ -98,11 +98,10 @@ public class DpadController : MonoBehaviour
     void Update()
     {
 #if UNITY_ANDROID || UNITY_IPHONE
+        UpdateDpadMobile();
 #else         
         UpdateDpadMouse();    
 #endif
-        
-        UpdateDpadMobile();
     }
 
     /// <summary>
@@ -134,6 +133,14 @@ public class DpadController : MonoBehaviour
                 {
                     _touch = Input.GetTouch(i);                                   
                     _touchPosition = _touch.position;
+
+                    if (_touchCount > 1 && _isFingerLatched && _lastFingerId == _touch.fingerId && _touch.phase == TouchPhase.Ended)
+                    {
+                        ResetTouchInfo();
+                        DpadJoyStick.transform.localPosition = _initialDpadJoyStickPosition;
+                        Delegate.OnDpadValueChange(0, 0);
+                        continue;
+                    }
 
                     if (IsInsideRegion(MINX, MINY, MAXX, MAXY, _touchPosition))
                     {
