@@ -27,18 +27,23 @@ public class Encryption
             throw new ArgumentNullException("The string which needs to be encrypted can not be null.");
         }
 
-        DESCryptoServiceProvider cryptoProvider = new DESCryptoServiceProvider();
-        cryptoProvider.Mode = System.Security.Cryptography.CipherMode.CBC;
-        
-        MemoryStream memoryStream = new MemoryStream();
-        CryptoStream cryptoStream = new CryptoStream(memoryStream, cryptoProvider.CreateEncryptor(bytes, bytes), CryptoStreamMode.Write);
-        StreamWriter writer = new StreamWriter(cryptoStream);
-        writer.Write(originalString);
-        writer.Flush();
-        cryptoStream.FlushFinalBlock();
-        writer.Flush();
+        using (DESCryptoServiceProvider cryptoProvider = new DESCryptoServiceProvider())
+        {
+            cryptoProvider.Mode = System.Security.Cryptography.CipherMode.CBC;
 
-        return Convert.ToBase64String(memoryStream.GetBuffer(), 0, (int)memoryStream.Length);
+            using (MemoryStream memoryStream = new MemoryStream())
+            using (ICryptoTransform encryptor = cryptoProvider.CreateEncryptor(bytes, bytes))
+            using (CryptoStream cryptoStream = new CryptoStream(memoryStream, encryptor, CryptoStreamMode.Write))
+            using (StreamWriter writer = new StreamWriter(cryptoStream))
+            {
+                writer.Write(originalString);
+                writer.Flush();
+                cryptoStream.FlushFinalBlock();
+                writer.Flush();
+
+                return Convert.ToBase64String(memoryStream.GetBuffer(), 0, (int)memoryStream.Length);
+            }
+        }
     }
 
     /// <summary>
@@ -56,12 +61,17 @@ public class Encryption
             throw new ArgumentNullException("The string which needs to be decrypted can not be null.");
         }
 
-        DESCryptoServiceProvider cryptoProvider = new DESCryptoServiceProvider();
-        cryptoProvider.Mode = System.Security.Cryptography.CipherMode.CBC;
-       
-        MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(cryptedString));
-        CryptoStream cryptoStream = new CryptoStream(memoryStream, cryptoProvider.CreateDecryptor(bytes, bytes), CryptoStreamMode.Read);
-        StreamReader reader = new StreamReader(cryptoStream);
-        return reader.ReadToEnd();
+        using (DESCryptoServiceProvider cryptoProvider = new DESCryptoServiceProvider())
+        {
+            cryptoProvider.Mode = System.Security.Cryptography.CipherMode.CBC;
+
+            using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(cryptedString)))
+            using (ICryptoTransform decryptor = cryptoProvider.CreateDecryptor(bytes, bytes))
+            using (CryptoStream cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read))
+            using (StreamReader reader = new StreamReader(cryptoStream))
+            {
+                return reader.ReadToEnd();
+            }
+        }
     }
 }
