@@ -100,10 +100,17 @@ public class FacebookHelper : MonoBehaviour
 	{
 		// for custom requests that we can't give a callback to since they would likely get serialized. this is more of a way
 		// to just listen for all successful requests through the pipeline.
-		FacebookManager.customRequestReceivedEvent += ( result ) =>
-		{
-			Prime31.Utils.logObject( result );
-		};
+		FacebookManager.customRequestReceivedEvent += logCustomRequest;
+	}
+	
+	void OnDestroy()
+	{
+		FacebookManager.customRequestReceivedEvent -= logCustomRequest;
+	}
+	
+	void logCustomRequest( object result )
+	{
+		Prime31.Utils.logObject( result );
 	}
 	
 	void completionHandler( string error, object result )
@@ -165,6 +172,10 @@ public class FacebookHelper : MonoBehaviour
 
 	void facebookLoginFailed( string error )
 	{
+		if (MessagePostingFailed != null)
+		{
+			MessagePostingFailed(this, EventArgs.Empty);
+		}
 	}
 
 
