@@ -41,10 +41,10 @@ public class FadeScreenController : MonoBehaviour
             _fadeTimeElapsed += Time.deltaTime;
             float difference = (_fadeTimeElapsed/FadeDuration);
 
-            // Once the ratio passes 1 the fade stops without writing a final alpha, so alpha keeps
-            // the last frame's value, for example 0.98.
+            // Once the ratio passes 1 the fade stops and writes the final alpha of its direction.
             if (difference > 1.0f)
             {
+                FadeSprite.alpha = _isFade > 0 ? 1.0f : 0.0f;
                 _isFade = 0;
                 _fadeTimeElapsed = 0;
             }
