@@ -8,6 +8,29 @@ using Xunit;
 
 public class FightTests
 {
+    // a special move that kills: the camera stays on the death animation when the move ends
+    [Fact]
+    public void SpecialMoveThatKillsKeepsTheDeathCameraWhenTheMoveEnds()
+    {
+        Fight.Start(0, 1);
+        Fight.Begin();
+        var me = Fight.Me;
+        var cpu = Fight.Cpu;
+        Fight.Until(() => cpu.State != DinosaurState.Intro && cpu.transform.position.y < 100f, 20);
+        var camera = Harness.Find<GameCameraController>();
+        var death = typeof(GameCameraController).GetField("_isPlayingDeathAnimation", BindingFlags.Instance | BindingFlags.NonPublic);
+        cpu.Health = 1;
+        Harness.Run("dpad 1 0");
+        Harness.Wait(1);
+        Harness.Run("dpad 0 0");
+        Harness.Wait(0.5f);
+        Fight.Press("SpecialMoveHUDController.OnSpecialMoveButtonSelected", 0f);
+        Fight.Until(() => cpu.Health == 0, 20);
+        Assert.Equal(TrexDinosaurState.SpecialMove, me.State);
+        Fight.Until(() => me.State != TrexDinosaurState.SpecialMove, 10);
+        Assert.True((bool)death.GetValue(camera));
+    }
+
     [Fact]
     public void QuickFightPlaysToResultsSavesTeethThenPlayAgainAndMenu()
     {

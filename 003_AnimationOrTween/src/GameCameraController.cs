@@ -648,10 +648,10 @@ public class GameCameraController : MonoBehaviour {
         }
 
 
-        if (args.FromState == AnkylosaurusDinosaurState.SpecialMove
+        if (_isInSlowMotionMode && (args.FromState == AnkylosaurusDinosaurState.SpecialMove
                     || args.FromState == TrexDinosaurState.SpecialMove
                     || args.FromState == TriceratopsDinosaurState.SpecialMove
-                    || args.FromState == VelociraptorDinosaurState.SpecialMove)
+                    || args.FromState == VelociraptorDinosaurState.SpecialMove))
         {
             ExitSlowMotionMode();
         }
