@@ -1195,7 +1195,7 @@ public class GameController : MonoBehaviour
             }
 
             spawnPositionOffset = GetSpawnPositionOffset(_myActiveDino.DinosaurType);
-            if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.JoinGame)
+            if (_gameState.MultiPlayerNetworkMode == MultiPlayerNetworkMode.HostGame)
             {
                 _myActiveDino.SwapIn(Vector3.back * spawnPositionOffset, Quaternion.identity);
             }
@@ -1230,8 +1230,8 @@ public class GameController : MonoBehaviour
 
         _myActiveDino.Agent.DinosaurSensor.EnemyAgent = _opponentActiveDino.Agent;
         _myActiveDino.Agent.DinosaurSensor.SelfAgent = _myActiveDino.Agent;
-        _opponentDino1.Agent.DinosaurSensor.EnemyAgent = _myActiveDino.Agent;
-        _opponentDino1.Agent.DinosaurSensor.SelfAgent = _opponentActiveDino.Agent;
+        _opponentActiveDino.Agent.DinosaurSensor.EnemyAgent = _myActiveDino.Agent;
+        _opponentActiveDino.Agent.DinosaurSensor.SelfAgent = _opponentActiveDino.Agent;
 
         CameraController.EnterInGamePlayMode(_myActiveDino, _opponentActiveDino);
     }
