@@ -172,7 +172,7 @@ public class HUDController : MonoBehaviour
 		_dinosaurSpriteNamesByType.Add(DinosaurType.Velociraptor, "Veloci");
 		
 		_isLeftPlayer1Active= true;
-		_isRightPlayer1Active = false;
+		_isRightPlayer1Active = true;
 		
 		_moveSelectedEventArgs = new MoveSelectedEventArgs();
         SpecialPowerHUDController.SpecialPowerSelected += SpecialPowerHUDController_SpecialPowerSelected;
