@@ -164,6 +164,7 @@ public class LocomotionState
 	// </summary>
 	public static bool operator == (LocomotionState x, LocomotionState y)
 	{
+		if (object.ReferenceEquals(x, y)) return true;
 		return (!object.ReferenceEquals(x, null) &&
 				!object.ReferenceEquals(y, null) &&
 				x.State == y.State);
@@ -174,8 +175,6 @@ public class LocomotionState
 	// </summary>
 	public static bool operator != (LocomotionState x, LocomotionState y)
 	{
-		return (!object.ReferenceEquals(x, null) &&
-				!object.ReferenceEquals(y, null) &&
-				x.State != y.State);
+		return !(x == y);
 	}
 }
