@@ -28,7 +28,7 @@ public class MenuBackgroundController : MonoBehaviour {
         _cameraTransform = SceneCamera.transform;
         _cameraPath = iTweenPath.GetPath(_cameraPathName);
         _cameraPathDistance = 0f;
-        for (var i = 0; i < _cameraPath.Length - 2; i++) {
+        for (var i = 0; i < _cameraPath.Length - 1; i++) {
             _cameraPathDistance += Vector3.Distance(_cameraPath[i], _cameraPath[i + 1]);
         }
     }
@@ -53,6 +53,7 @@ public class MenuBackgroundController : MonoBehaviour {
 
     public void Advance() {
         if (!_isAnimating) {
+            StopCoroutine("PlayAdvanceWithDelay");
             StartCoroutine("PlayAdvanceWithDelay");
         }
     }
