@@ -264,6 +264,7 @@ public class MenuSceneController : MonoBehaviour {
                 _gameState.MyTeam[0].DinosaurConfiguration = new DinosaurConfiguration();
                 _gameState.MyTeam[0].DinosaurConfiguration.DinosaurType = args.DinosaurConfiguration.DinosaurType;
                 _gameState.MyTeam[0].DinosaurConfiguration.AddOns = args.DinosaurConfiguration.AddOns;
+                _gameState.OpponentTeam.Clear();
                 _gameState.OpponentTeam.Add(new PlayerState());
                 _gameState.OpponentTeam[0].DinosaurConfiguration = new DinosaurConfiguration();
             }
