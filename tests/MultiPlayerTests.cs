@@ -424,4 +424,14 @@ public class MultiPlayerTests : IDisposable
         Assert.Fail("the other program's screen never showed " + text + ":\n" + screen);
         return screen;
     }
+
+    [Fact]
+    public void JoinByAddressRefusesANonNumericPort()
+    {
+        BootToMultiPlayer("GUEST");
+        Tap("MultiPlayerNetworkModeSelectionController.JoinButtonSelected");
+        Tap("DinosaurSelectionController.ContinueButtonSelected");
+        Assert.Equal("Please enter a valid Port.", JoinByAddress("127.0.0.1", "port"));
+        Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
+    }
 }

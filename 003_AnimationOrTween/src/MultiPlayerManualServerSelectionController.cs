@@ -218,7 +218,11 @@ public class MultiPlayerManualServerSelectionController : ScreenController
 			else
 			{
 				int port = 0;
-				int.TryParse(this.PortField.text, out port);
+				if (!int.TryParse(this.PortField.text, out port))
+				{
+					this.MessageDialogController.Show("Error", "Please enter a valid Port.", MessageDialogType.Ok, typeof(MultiPlayerManualServerSelectionController).Name);
+					return;
+				}
 				this._appController.MultiplayerNodeData.IPAddress = ipAddress;
 				this._appController.MultiplayerNodeData.Port = port;
 				ScreenDismissedEventArgs screenDismissedEventArgs = new ScreenDismissedEventArgs();
