@@ -434,4 +434,14 @@ public class MultiPlayerTests : IDisposable
         Assert.Equal("Please enter a valid Port.", JoinByAddress("127.0.0.1", "port"));
         Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
     }
+
+    [Fact]
+    public void TwoOnTwoHostIsShownTheTeamsList()
+    {
+        BootToMultiPlayer("HOST");
+        Host("TwoOnTwo");
+        Tap("TeamCreationController.ContinueButtonClicked");
+        var players = Harness.Find<MultiPlayerPlayerListController>();
+        Assert.True(players.TwoOnOneScreenGameObject.activeInHierarchy);
+    }
 }

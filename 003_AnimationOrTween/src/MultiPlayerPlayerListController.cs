@@ -171,7 +171,7 @@ public class MultiPlayerPlayerListController : ScreenController
     protected void Client_ConnectedToServer (object sender, EventArgs e)
     {
         _currentGameType = _multiplayerGameManager.ServerMetadata.GameType;
-        if (_currentGameType == MultiPlayerGameType.TwoOnOne) {
+        if (_currentGameType == MultiPlayerGameType.TwoOnOne || _currentGameType == MultiPlayerGameType.TwoOnTwo) {
             TwoOnOneScreenGameObject.SetActive (true);
         } else if (_currentGameType == MultiPlayerGameType.OneOnOne) {
             OneOnOneScreenGameObject.SetActive(true);
@@ -626,7 +626,7 @@ public class MultiPlayerPlayerListController : ScreenController
             _multiplayerGameManager.Server_PrepareForGame += Server_PrepareForGame;
 
             FightButton.Disable();
-            if (_currentGameType == MultiPlayerGameType.TwoOnOne) {
+            if (_currentGameType == MultiPlayerGameType.TwoOnOne || _currentGameType == MultiPlayerGameType.TwoOnTwo) {
                 TwoOnOneScreenGameObject.SetActive (true);
                 Team1JoinButton.gameObject.SetActive (false);
                 Team2JoinButton.gameObject.SetActive(false);
