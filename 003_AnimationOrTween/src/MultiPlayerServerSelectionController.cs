@@ -89,7 +89,7 @@ public class MultiPlayerServerSelectionController : ScreenController {
 			gridChildText.color = Color.white;
 		}
 					
-		if (_previousSelectedServerGridItem != null) {
+		if (_previousSelectedServerGridItem != null && _previousSelectedServerGridItem != currentSelectedItem) {
 			foreach (UILabel gridChildText in _previousSelectedServerGridItem.GetComponentsInChildren<UILabel>()) {
 				gridChildText.color = _defaultLabelColor;
 			}
