@@ -25,8 +25,8 @@ public class NetworkHelper
 
         deviceInfo = new DFDeviceInfo();
         deviceInfo.DeviceName = "DinosaurFightClub";
-        AndroidJavaObject networkHelper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.NetworkHelper");
-        deviceInfo.DeviceName = networkHelper.Call<string>("getLocalHostName");
+        using (AndroidJavaObject networkHelper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.NetworkHelper"))
+            deviceInfo.DeviceName = networkHelper.Call<string>("getLocalHostName");
         
         return deviceInfo.DeviceName;
     }
@@ -38,8 +38,8 @@ public class NetworkHelper
     public static bool IsWiFiAvailable()
     {
         bool availabilityFlag = false;
-        AndroidJavaObject networkHelper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.NetworkHelper");
-        availabilityFlag = networkHelper.Call<bool>("isWiFiNetworkAvailable");        
+        using (AndroidJavaObject networkHelper = new AndroidJavaObject("com.ixritia.dinofight.networkservices.NetworkHelper"))
+            availabilityFlag = networkHelper.Call<bool>("isWiFiNetworkAvailable");        
         return availabilityFlag;
     }
 }
