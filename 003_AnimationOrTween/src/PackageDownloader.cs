@@ -42,12 +42,19 @@ public class PackageDownloader : MonoBehaviour
 		
 		string assetBundleUri="file://" + mainPath;
 		// The bundle is cached under version 5; level 1 loads only when no error is reported,
-		// otherwise the coroutine simply ends.
+		// otherwise the error is logged and the load is tried again.
 		WWW www=WWW.LoadFromCacheOrDownload(assetBundleUri,5);
 		yield return www;
 		if (www.error==null)
 		{
             Application.LoadLevel(1);
+		}
+		else
+		{
+			Debug.Log("Failed to load expansion package: " + www.error);
+			www.Dispose();
+			yield return new WaitForSeconds(1);
+			StartCoroutine("LoadLevelAfterDownload");
 		}
 	}
 }

@@ -213,7 +213,7 @@ namespace UnityEngine
     }
 
     // WWW over local files only (file:// or a plain path); anything else fails with an error.
-    public class WWW
+    public class WWW : IDisposable
     {
         public string url { get; }
         public string error { get; }
@@ -232,6 +232,7 @@ namespace UnityEngine
             catch (Exception ex) { error = ex.Message; }
         }
         public static WWW LoadFromCacheOrDownload(string url, int version) => new WWW(url);
+        public void Dispose() { }
     }
 
     // Minimal PNG writer/reader for the blank images the engine produces (screenshots, EncodeToPNG).
