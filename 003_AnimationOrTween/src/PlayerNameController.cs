@@ -38,7 +38,7 @@ public class PlayerNameController : MonoBehaviour {
 	}
 	
 	protected void OnOKButtonPressed() {
-		if (!string.IsNullOrEmpty(PlayerNameInput.text)) {
+		if (!string.IsNullOrEmpty(PlayerNameInput.text) && PlayerNameInput.text.Trim().Length > 0) {
 			PlayerNameEventArgs playerNameEventArgs = new PlayerNameEventArgs();
 			playerNameEventArgs.Context = _context;
 			playerNameEventArgs.PlayerName = PlayerNameInput.text.Trim().ToUpper();
