@@ -99,6 +99,7 @@ public class MultiPlayerResultsController : MonoBehaviour
     private void OnDestroy()
     {
         ScreenAssetManager.UnLoadAssetsForScreen(UIScreen.MultiPlayerResults);
+        ScreenAssetManager.UnLoadFontsForScreen(new UIScreenFont[] { UIScreenFont.Fossil40, UIScreenFont.Fossil50 });
     }
 
     #region Event Dispatchers

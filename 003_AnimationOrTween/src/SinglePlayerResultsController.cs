@@ -184,6 +184,7 @@ public class SinglePlayerResultsController : MonoBehaviour
     private void OnDestroy()
     {
         ScreenAssetManager.UnLoadAssetsForScreen(UIScreen.SinglePlayerResults);
+        ScreenAssetManager.UnLoadFontsForScreen(new UIScreenFont[] { UIScreenFont.Fossil40, UIScreenFont.Fossil50 });
     }
 
     #region Event Dispatchers
