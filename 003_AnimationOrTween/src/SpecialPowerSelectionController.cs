@@ -142,7 +142,6 @@ public class SpecialPowerSelectionController : MonoBehaviour
 	private void MegaShieldChooseButtonPressed()
 	{		
 		_specialPowerSelectedEventArgs.SpecialPower = SpecialPower.MegaShield;
-		OnSpecialPowerSelected(_specialPowerSelectedEventArgs);
 		CloseButtonPressed();
 	}
 	
@@ -150,7 +149,6 @@ public class SpecialPowerSelectionController : MonoBehaviour
 	private void TimeFreezeChooseButtonPressed()
 	{		
 		_specialPowerSelectedEventArgs.SpecialPower = SpecialPower.TimeFreeze;	
-		OnSpecialPowerSelected(_specialPowerSelectedEventArgs);
 		CloseButtonPressed();
 	}
 	
@@ -158,7 +156,6 @@ public class SpecialPowerSelectionController : MonoBehaviour
 	private void DoubleStrengthChooseButtonPressed()
 	{
 		_specialPowerSelectedEventArgs.SpecialPower = SpecialPower.DoubleStrength;
-		OnSpecialPowerSelected(_specialPowerSelectedEventArgs);
 		CloseButtonPressed();
 	}
 	
