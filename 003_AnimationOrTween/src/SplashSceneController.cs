@@ -74,6 +74,7 @@ public class SplashSceneController : MonoBehaviour
 
     IEnumerator ShowSplash()
     {
+		yield return null;
    
 		
 		DefaultImage.SetActive(false);
