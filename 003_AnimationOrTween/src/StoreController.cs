@@ -204,6 +204,7 @@ public class StoreController:ScreenController {
 		StoreScreenGameObject.SetActive(true);
 		_appController = AppController.GetSharedAppController();
 		AvailableTeethLabel.text = _appController.GameState.AvailableTeeth.ToString();
+		StoreDraggablePanel.onDragFinished -= OnDragFinished;
 		StoreDraggablePanel.onDragFinished += OnDragFinished;
 		UpdateStore();
 		StoreDraggablePanel.ResetPosition();
