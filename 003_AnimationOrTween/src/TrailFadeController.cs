@@ -14,9 +14,8 @@ public class TrailFadeController : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		Mathf.Clamp(FadeInDuration,0.1f,FadeInDuration);
-		Mathf.Clamp(FadeInDuration,0.1f,StayDuration);
-		Mathf.Clamp(FadeInDuration,0.1f,FadeOutDuration);
+		FadeInDuration = Mathf.Max(FadeInDuration,0.1f);
+		FadeOutDuration = Mathf.Max(FadeOutDuration,0.1f);
 
 		_timeElapsed = 0f;
 		_tintColor = new Color(0.5f,0.5f,0.5f,0f);
