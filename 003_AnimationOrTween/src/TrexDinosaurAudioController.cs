@@ -31,12 +31,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     public override void PlayAttackSound(MoveType attackType)
@@ -63,12 +58,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve attack move for sound. Invalid attack move for Trex.");
                 break;
         }
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     public override void PlayImpactSound(MoveType attackType)
@@ -84,13 +74,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 break;             
             default:                 break;         
         }        
-        DinoAudioSource.loop = false;        
-        DinoAudioSource.Play();          
-        
-        if (_isPlayingSpecialPower)        
-        {             
-            PlaySpecialPowerSound();         
-        }     
+        PlayCurrentClip();
     }     
 
     public override void PlayReactSound(ReactionType reactionType)     
@@ -120,13 +104,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve react move for sound. Invalid react move for Trex.");                 
                 break;         
         }         
-        DinoAudioSource.loop = false;         
-        DinoAudioSource.Play();          
-
-        if (_isPlayingSpecialPower)        
-        {             
-            PlaySpecialPowerSound();         
-        }        
+        PlayCurrentClip();
     }    
 
 
@@ -162,6 +140,22 @@ public class TrexDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
+    }
+
+    private void PlayCurrentClip()
+    {
+        if (!_isPlayingSpecialPower)
+        {
+            DinoAudioSource.loop = false;
+            DinoAudioSource.Play();
+            return;
+        }
+        AudioClip oneShotClip = DinoAudioSource.clip;
+        PlaySpecialPowerSound();
+        if (oneShotClip != null)
+        {
+            DinoAudioSource.PlayOneShot(oneShotClip);
+        }
     }
    
 
