@@ -108,13 +108,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -150,13 +144,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -182,13 +170,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -224,13 +206,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -272,5 +248,25 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
+    }
+
+    /// <summary>
+    /// Plays the assigned clip, layered over the special power loop when it is active
+    /// </summary>
+    private void PlayCurrentClip()
+    {
+        if (_isPlayingSpecialPower)
+        {
+            AudioClip oneShotClip = DinoAudioSource.clip;
+            PlaySpecialPowerSound();
+            if (oneShotClip != null)
+            {
+                DinoAudioSource.PlayOneShot(oneShotClip);
+            }
+            return;
+        }
+
+        DinoAudioSource.loop = false;
+        DinoAudioSource.Play();
     }
 }
