@@ -103,13 +103,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -145,13 +139,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -174,13 +162,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -216,13 +198,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
-
-        if (_isPlayingSpecialPower)
-        {
-            PlaySpecialPowerSound();
-        }
+        PlayCurrentClip();
     }
 
     /// <summary>
@@ -264,5 +240,25 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
+    }
+
+    /// <summary>
+    /// Plays the assigned clip, layered over the special power loop when it is active
+    /// </summary>
+    private void PlayCurrentClip()
+    {
+        if (_isPlayingSpecialPower)
+        {
+            AudioClip oneShotClip = DinoAudioSource.clip;
+            PlaySpecialPowerSound();
+            if (oneShotClip != null)
+            {
+                DinoAudioSource.PlayOneShot(oneShotClip);
+            }
+            return;
+        }
+
+        DinoAudioSource.loop = false;
+        DinoAudioSource.Play();
     }
 }
