@@ -140,7 +140,7 @@ public class VfxController : MonoBehaviour
             Vector3 vfxImpactPosition = impactPosition;
             vfxImpactPosition.x = (vfxImpactPosition.x / 2);
             vfxImpactPosition.y = 0.0f;
-            clonedVfx.position = impactPosition;
+            clonedVfx.position = vfxImpactPosition;
 
             ParticleSystemHelper particleUtility = clonedVfx.gameObject.GetComponent<ParticleSystemHelper>();
             particleUtility.ID = attackVfxKey;
