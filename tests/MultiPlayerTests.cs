@@ -424,4 +424,24 @@ public class MultiPlayerTests : IDisposable
         Assert.Fail("the other program's screen never showed " + text + ":\n" + screen);
         return screen;
     }
+
+    [Fact]
+    public void JoinByAddressRefusesANonNumericPort()
+    {
+        BootToMultiPlayer("GUEST");
+        Tap("MultiPlayerNetworkModeSelectionController.JoinButtonSelected");
+        Tap("DinosaurSelectionController.ContinueButtonSelected");
+        Assert.Equal("Please enter a valid Port.", JoinByAddress("127.0.0.1", "port"));
+        Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
+    }
+
+    [Fact]
+    public void TwoOnTwoHostIsShownTheTeamsList()
+    {
+        BootToMultiPlayer("HOST");
+        Host("TwoOnTwo");
+        Tap("TeamCreationController.ContinueButtonClicked");
+        var players = Harness.Find<MultiPlayerPlayerListController>();
+        Assert.True(players.TwoOnOneScreenGameObject.activeInHierarchy);
+    }
 }
