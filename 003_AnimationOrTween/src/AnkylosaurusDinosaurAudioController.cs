@@ -43,7 +43,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     public override void PlayAttackSound(MoveType attackType)
@@ -77,7 +77,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     public override void PlayImpactSound(MoveType attackType)
@@ -102,7 +102,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve impact sound of attack move. Invalid attack move for Ankylosaurus.");
                 break;
         }
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     public override void PlayReactSound(ReactionType reactionType)
@@ -134,7 +134,7 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve react move for sound. Invalid react move for Ankylosaurus.");
                 break;
         }
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -174,21 +174,5 @@ public class AnkylosaurusDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
-    }
-
-    /// <summary>
-    /// Plays the clip set on the source once, over the special-power loop while it is active.
-    /// </summary>
-    private void PlayCurrentClip()
-    {
-        if (_isPlayingSpecialPower == true)
-        {
-            AudioClip requestedClip = DinoAudioSource.clip;
-            PlaySpecialPowerSound();
-            if (requestedClip != null) DinoAudioSource.PlayOneShot(requestedClip);
-            return;
-        }
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
     }
 }

@@ -34,4 +34,24 @@ public abstract class DinosaurAudioController : MonoBehaviour
     {
         DinoAudioSource.pitch = pitch;
     }
+
+    /// <summary>
+    /// Plays the clip set on the source once, over the special-power loop while it is active
+    /// </summary>
+    protected void PlayCurrentClip(bool isPlayingSpecialPower)
+    {
+        if (isPlayingSpecialPower)
+        {
+            AudioClip oneShotClip = DinoAudioSource.clip;
+            PlaySpecialPowerSound();
+            if (oneShotClip != null)
+            {
+                DinoAudioSource.PlayOneShot(oneShotClip);
+            }
+            return;
+        }
+
+        DinoAudioSource.loop = false;
+        DinoAudioSource.Play();
+    }
 }

@@ -31,7 +31,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     public override void PlayAttackSound(MoveType attackType)
@@ -58,7 +58,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve attack move for sound. Invalid attack move for Trex.");
                 break;
         }
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     public override void PlayImpactSound(MoveType attackType)
@@ -74,7 +74,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 break;             
             default:                 break;         
         }        
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }     
 
     public override void PlayReactSound(ReactionType reactionType)     
@@ -104,7 +104,7 @@ public class TrexDinosaurAudioController : DinosaurAudioController
                 Debug.LogWarning("Unable to resolve react move for sound. Invalid react move for Trex.");                 
                 break;         
         }         
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }    
 
 
@@ -140,22 +140,6 @@ public class TrexDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
-    }
-
-    private void PlayCurrentClip()
-    {
-        if (!_isPlayingSpecialPower)
-        {
-            DinoAudioSource.loop = false;
-            DinoAudioSource.Play();
-            return;
-        }
-        AudioClip oneShotClip = DinoAudioSource.clip;
-        PlaySpecialPowerSound();
-        if (oneShotClip != null)
-        {
-            DinoAudioSource.PlayOneShot(oneShotClip);
-        }
     }
    
 

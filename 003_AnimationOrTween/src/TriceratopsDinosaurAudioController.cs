@@ -108,7 +108,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -144,7 +144,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -170,7 +170,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -206,7 +206,7 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -248,25 +248,5 @@ public class TriceratopsDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
-    }
-
-    /// <summary>
-    /// Plays the assigned clip, layered over the special power loop when it is active
-    /// </summary>
-    private void PlayCurrentClip()
-    {
-        if (_isPlayingSpecialPower)
-        {
-            AudioClip oneShotClip = DinoAudioSource.clip;
-            PlaySpecialPowerSound();
-            if (oneShotClip != null)
-            {
-                DinoAudioSource.PlayOneShot(oneShotClip);
-            }
-            return;
-        }
-
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
     }
 }

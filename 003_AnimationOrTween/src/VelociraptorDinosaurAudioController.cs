@@ -103,7 +103,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
     public override void PlayIntroSound()
     {
         DinoAudioSource.clip = IntroAudioClip;
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -139,7 +139,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -162,7 +162,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -198,7 +198,7 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
                 break;
         }
 
-        PlayCurrentClip();
+        PlayCurrentClip(_isPlayingSpecialPower);
     }
 
     /// <summary>
@@ -240,25 +240,5 @@ public class VelociraptorDinosaurAudioController : DinosaurAudioController
         DinoAudioSource.Stop();
         DinoAudioSource.loop = false;
         _isPlayingSpecialPower = false;
-    }
-
-    /// <summary>
-    /// Plays the assigned clip, layered over the special power loop when it is active
-    /// </summary>
-    private void PlayCurrentClip()
-    {
-        if (_isPlayingSpecialPower)
-        {
-            AudioClip oneShotClip = DinoAudioSource.clip;
-            PlaySpecialPowerSound();
-            if (oneShotClip != null)
-            {
-                DinoAudioSource.PlayOneShot(oneShotClip);
-            }
-            return;
-        }
-
-        DinoAudioSource.loop = false;
-        DinoAudioSource.Play();
     }
 }
