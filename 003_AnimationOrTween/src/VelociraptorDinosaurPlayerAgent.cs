@@ -129,28 +129,28 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 		if (_state == VelociraptorDinosaurState.SpecialMove)
 		{
 			// Custom jump/locomotion
-			float ct = DinosaurAnimator.GetFloat("VelociraptorSpecialMoveLocomotionCurve");
-			if (ct > 0f)
+			float locomotionCurve = DinosaurAnimator.GetFloat("VelociraptorSpecialMoveLocomotionCurve");
+			if (locomotionCurve > 0f)
 			{
-				float c = DinosaurAnimator.GetFloat("VelociraptorSlowMotionCurve");
-				if (c > 0f && !_hasRequestForSlowMotionEnterRaised)
+				float slowMotionCurve = DinosaurAnimator.GetFloat("VelociraptorSlowMotionCurve");
+				if (slowMotionCurve > 0f && !_hasRequestForSlowMotionEnterRaised)
 				{
 					OnRequestSlowMotionEnter(EventArgs.Empty);
 					_hasRequestForSlowMotionEnterRaised = true;
 				}
 
-				if (c > 1f && _hasRequestForSlowMotionEnterRaised && !_hasRequestForSlowMotionExitRaised)
+				if (slowMotionCurve > 1f && _hasRequestForSlowMotionEnterRaised && !_hasRequestForSlowMotionExitRaised)
 				{
 					OnRequestSlowMotionExit(EventArgs.Empty);
 					_hasRequestForSlowMotionExitRaised = true;
 				}
 
 				_locomotionDelta = Vector3.zero;
-				float cv = DinosaurAnimator.GetFloat("VelociraptorSpecialMoveCurve");
-				if (cv > 0f)
+				float specialMoveCurve = DinosaurAnimator.GetFloat("VelociraptorSpecialMoveCurve");
+				if (specialMoveCurve > 0f)
 				{
-					_locomotionDelta.y = (cv - _lastSpecialMoveCurve) * _specialMoveJumpHeight;
-					_locomotionDelta.z = (cv - _lastSpecialMoveCurve) * _specialMoveDistance;
+					_locomotionDelta.y = (specialMoveCurve - _lastSpecialMoveCurve) * _specialMoveJumpHeight;
+					_locomotionDelta.z = (specialMoveCurve - _lastSpecialMoveCurve) * _specialMoveDistance;
 					_locomotionDelta = transform.TransformDirection(_locomotionDelta);
 				}
 				else
@@ -158,25 +158,25 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 					_locomotionDelta.y -= _gravity * Time.deltaTime;
 				}
 				DinoMotionController.Move(_locomotionDelta);
-				_lastSpecialMoveCurve = cv;
+				_lastSpecialMoveCurve = specialMoveCurve;
 			}
 		}
 		else if (_state == VelociraptorDinosaurState.ClawArms)
 		{
 			// Custom jump/locomotion
-			var l = DinosaurAnimator.GetFloat("VelociraptorClawArmsLocomotionCurve");
-			if (l > 0f)
+			var locomotionCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsLocomotionCurve");
+			if (locomotionCurve > 0f)
 			{
 				_locomotionDelta = Vector3.zero;
-				var d = DinosaurAnimator.GetFloat("VelociraptorClawArmsDistanceCurve");
-				var h = DinosaurAnimator.GetFloat("VelociraptorClawArmsHeightCurve");
-				if (d > 0f)
+				var distanceCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsDistanceCurve");
+				var heightCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsHeightCurve");
+				if (distanceCurve > 0f)
 				{
-					_locomotionDelta.z = (d - _lastClawArmsDistanceCurve) * _clawArmsDistance;
+					_locomotionDelta.z = (distanceCurve - _lastClawArmsDistanceCurve) * _clawArmsDistance;
 				}
-				if (h > 0f)
+				if (heightCurve > 0f)
 				{
-					_locomotionDelta.y = (h - _lastClawArmsHeightCurve) * _clawArmsJumpHeight;
+					_locomotionDelta.y = (heightCurve - _lastClawArmsHeightCurve) * _clawArmsJumpHeight;
 				}
 				else
 				{
@@ -184,26 +184,26 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 				}
 				_locomotionDelta = transform.TransformDirection(_locomotionDelta);
 				DinoMotionController.Move(_locomotionDelta);
-				_lastClawArmsHeightCurve = h;
-				_lastClawArmsDistanceCurve = d;
+				_lastClawArmsHeightCurve = heightCurve;
+				_lastClawArmsDistanceCurve = distanceCurve;
 			}
 		}
 		else if (_state == VelociraptorDinosaurState.ClawFeet)
 		{
 			// Custom jump/locomotion
-			var l = DinosaurAnimator.GetFloat("VelociraptorKickSlashLocomotionCurve");
-			if (l > 0f)
+			var locomotionCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashLocomotionCurve");
+			if (locomotionCurve > 0f)
 			{
 				_locomotionDelta = Vector3.zero;
-				var d = DinosaurAnimator.GetFloat("VelociraptorKickSlashDistanceCurve");
-				var h = DinosaurAnimator.GetFloat("VelociraptorKickSlashHeightCurve");
-				if (d > 0f)
+				var distanceCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashDistanceCurve");
+				var heightCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashHeightCurve");
+				if (distanceCurve > 0f)
 				{
-					_locomotionDelta.z = (d - _lastKickSlashDistanceCurve) * _kickSlashDistance;
+					_locomotionDelta.z = (distanceCurve - _lastKickSlashDistanceCurve) * _kickSlashDistance;
 				}
-				if (h > 0f)
+				if (heightCurve > 0f)
 				{
-					_locomotionDelta.y = (h - _lastkickSlashHeightCurve) * _kickSlashJumpHeight;
+					_locomotionDelta.y = (heightCurve - _lastkickSlashHeightCurve) * _kickSlashJumpHeight;
 				}
 				else
 				{
@@ -211,8 +211,8 @@ public class VelociraptorDinosaurPlayerAgent : DinosaurPlayerAgent
 				}
 				_locomotionDelta = transform.TransformDirection(_locomotionDelta);
 				DinoMotionController.Move(_locomotionDelta);
-				_lastkickSlashHeightCurve = h;
-				_lastKickSlashDistanceCurve = d;
+				_lastkickSlashHeightCurve = heightCurve;
+				_lastKickSlashDistanceCurve = distanceCurve;
 			}
 		}
 	}
