@@ -130,19 +130,19 @@ public class VelociraptorDinosaurNetworkAgent : DinosaurNetworkAgent
 		}
 		else if(_state == VelociraptorDinosaurState.ClawArms)
 		{
-			float distanceCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsLocomotionCurve");
+			float locomotionCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsLocomotionCurve");
 			
 			// Play attack locomotion
-			if(distanceCurve > 0.0f)
+			if(locomotionCurve > 0.0f)
 			{
 				_locomotionDelta = Vector3.zero; 
 				
-				float distanceCurve2 = DinosaurAnimator.GetFloat("VelociraptorClawArmsDistanceCurve"); 
+				float distanceCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsDistanceCurve"); 
 				float heightCurve = DinosaurAnimator.GetFloat("VelociraptorClawArmsHeightCurve"); 
 				
-				if(distanceCurve2 > 0.0f)
+				if(distanceCurve > 0.0f)
 				{
-					_locomotionDelta.z = (distanceCurve2 - _lastClawArmsDistanceCurve) * _clawArmsDistance;					
+					_locomotionDelta.z = (distanceCurve - _lastClawArmsDistanceCurve) * _clawArmsDistance;					
 				}
 				
 				if(heightCurve > 0.0f)
@@ -161,24 +161,24 @@ public class VelociraptorDinosaurNetworkAgent : DinosaurNetworkAgent
 				DinoMotionController.Move(_locomotionDelta);
 				
 				_lastClawArmsHeightCurve = heightCurve;
-				_lastClawArmsDistanceCurve = distanceCurve2;
+				_lastClawArmsDistanceCurve = distanceCurve;
 			}
 		}
 		else if(_state == VelociraptorDinosaurState.ClawFeet)
 		{
-			float distanceCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashLocomotionCurve");
+			float locomotionCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashLocomotionCurve");
 			
 			// Play attack locomotion
-			if(distanceCurve > 0.0f)
+			if(locomotionCurve > 0.0f)
 			{
 				_locomotionDelta = Vector3.zero; 
 				
-				float distanceCurve2 = DinosaurAnimator.GetFloat("VelociraptorKickSlashDistanceCurve"); 
+				float distanceCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashDistanceCurve"); 
 				float heightCurve = DinosaurAnimator.GetFloat("VelociraptorKickSlashHeightCurve"); 
 				
-				if(distanceCurve2 > 0.0f)
+				if(distanceCurve > 0.0f)
 				{
-					_locomotionDelta.z = (distanceCurve2 - _lastKickSlashDistanceCurve) * _kickSlashDistance;					
+					_locomotionDelta.z = (distanceCurve - _lastKickSlashDistanceCurve) * _kickSlashDistance;					
 				}
 				
 				if(heightCurve > 0.0f)
@@ -197,7 +197,7 @@ public class VelociraptorDinosaurNetworkAgent : DinosaurNetworkAgent
 				DinoMotionController.Move(_locomotionDelta);
 				
 				_lastkickSlashHeightCurve = heightCurve;
-				_lastKickSlashDistanceCurve = distanceCurve2;
+				_lastKickSlashDistanceCurve = distanceCurve;
 			}
 		}
 	}
