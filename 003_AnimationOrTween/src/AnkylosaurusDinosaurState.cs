@@ -48,7 +48,7 @@ public class AnkylosaurusDinosaurState : DinosaurState
 		int key = cacheKeyOffset + state;
 		if( _cachedObjects.ContainsKey(key) )
 		{
-			smState = _cachedObjects[key] as DinosaurState;
+			smState = _cachedObjects[key];
 		}
 		else
 		{

@@ -60,8 +60,8 @@ public class BuyTeethController : ScreenController
 		_inAppPurchaseHelper.AddInAppProductTransactionCompletedEventHandler(InAppPurchaseHelper_InAppProductTransactionCompleted);
 		
 		// Get the build in Introduction and Exit animations as iTweenEvent scripts
-		_introAnimation = (iTweenEvent)iTweenEvent.GetEvent(BuyTeethScreen, "BuyTeeth_Enter");
-		_exitAnimation = (iTweenEvent)iTweenEvent.GetEvent(BuyTeethScreen, "BuyTeeth_Exit");
+		_introAnimation = iTweenEvent.GetEvent(BuyTeethScreen, "BuyTeeth_Enter");
+		_exitAnimation = iTweenEvent.GetEvent(BuyTeethScreen, "BuyTeeth_Exit");
 	}
 	/// <summary>
 	/// In App purchase help event handler (CanMakePaymentsCompleted)

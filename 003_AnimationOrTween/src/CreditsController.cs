@@ -32,8 +32,8 @@ public class CreditsController : MonoBehaviour
 		CreditsScreenGameObject.SetActive(false);
 		
 		// Get the build in Introduction and Exit animations as iTweenEvent scripts
-		_introAnimation = (iTweenEvent)iTweenEvent.GetEvent(CreditsScreenGameObject, "Credits_Enter");
-		_exitAnimation = (iTweenEvent)iTweenEvent.GetEvent(CreditsScreenGameObject, "Credits_Exit");
+		_introAnimation = iTweenEvent.GetEvent(CreditsScreenGameObject, "Credits_Enter");
+		_exitAnimation = iTweenEvent.GetEvent(CreditsScreenGameObject, "Credits_Exit");
 	}
 	
 	/// <summary>

@@ -21,20 +21,20 @@ public class LocomotionSubState
 	}
 	
 	public float CrouchAmount 
-		{ get { return _crouchAmount; } set { _crouchAmount = (float)value; } }
+		{ get { return _crouchAmount; } set { _crouchAmount = value; } }
 
 	public float JumpHeight 
-		{ get { return _jumpHeight; } set { _jumpHeight = (float)value; } }
+		{ get { return _jumpHeight; } set { _jumpHeight = value; } }
 
 	public float JumpDirection
-		{ get { return _jumpDirection; } set { _jumpDirection = (float)value; } }
+		{ get { return _jumpDirection; } set { _jumpDirection = value; } }
 
 	public float StrafeDirection 
-		{ get { return _strafeDirection; } set { _strafeDirection = (float)value; } }
+		{ get { return _strafeDirection; } set { _strafeDirection = value; } }
 
 	public float WalkDirection 
-		{ get { return _walkDirection; } set { _walkDirection = (float)value; } }
+		{ get { return _walkDirection; } set { _walkDirection = value; } }
 
 	public float WalkSpeed 
-		{ get { return _walkSpeed; } set { _walkSpeed = (float)value; } }
+		{ get { return _walkSpeed; } set { _walkSpeed = value; } }
 }

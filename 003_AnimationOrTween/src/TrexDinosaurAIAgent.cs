@@ -1383,7 +1383,7 @@ public class TrexDinosaurAIAgent : DinosaurAIAgent
     {
         _timeFreezeAttackEnterTime = _timer.Time;
 
-        FreezeAttackController.SetTargetDinosaurTransform(((Component)DinosaurSensor.EnemyAgent).transform);
+        FreezeAttackController.SetTargetDinosaurTransform(DinosaurSensor.EnemyAgent.transform);
         State = DinosaurState.TimeFreezeAttack;
         LocomotionState = LocomotionState.Idle;
 

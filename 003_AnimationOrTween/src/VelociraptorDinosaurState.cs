@@ -30,8 +30,8 @@ public class VelociraptorDinosaurState : DinosaurState
 				"SpecialMove",
 			};
 
-			int state = (int)_state - kBite;
-			stateAsString = (state < kNumStates) ? monsterStateNames[(int)state] : string.Empty;
+			int state = _state - kBite;
+			stateAsString = (state < kNumStates) ? monsterStateNames[state] : string.Empty;
 		}
 
 		return stateAsString;
@@ -75,7 +75,7 @@ public class VelociraptorDinosaurState : DinosaurState
 	{
 		DinosaurState cachedState = null;
 		
-		int cacheKey = cacheKeyOffset + (int) state;
+		int cacheKey = cacheKeyOffset + state;
 		if(DinosaurState._cachedObjects.ContainsKey(cacheKey))
 		{
 			cachedState = DinosaurState._cachedObjects[cacheKey];
