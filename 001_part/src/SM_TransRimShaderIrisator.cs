@@ -32,8 +32,7 @@ public partial class SM_TransRimShaderIrisator : MonoBehaviour {
         if (timeGoesUp) timeGoes += UnityEngine.Time.deltaTime * speed;
         if (!timeGoesUp) timeGoes -= UnityEngine.Time.deltaTime * speed;
 
-        var power = timeGoes;
-        renderer.material.SetFloat("_AllPower", power);
+        renderer.material.SetFloat("_AllPower", timeGoes);
     }
 
     public virtual void Main() {
