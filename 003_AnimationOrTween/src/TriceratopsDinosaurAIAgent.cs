@@ -390,7 +390,7 @@ public class TriceratopsDinosaurAIAgent : DinosaurAIAgent
     public BehaveResult TickPlanAttackStrategyDecorator(Tree sender)
     {
         int plannedAttackState = -1;
-        if (Health <= kSpecialMoveColliderRadiusExpansionFactor || _senseResult.CurrentEnemyMove == SensedMove.SpecialAttack || ((_timer.Time - _lastSpecialMoveUseTime) <= kSpecialMoveUseInterval))
+        if (Health <= kAttackSpecialMoveHealthThreshold || _senseResult.CurrentEnemyMove == SensedMove.SpecialAttack || ((_timer.Time - _lastSpecialMoveUseTime) <= kSpecialMoveUseInterval))
         {
             if (_timeFreezeUseCount < kTimeFreezeMaxUseCount && _senseResult.FrontDistance > kSpecialMoveDistance)
             {
