@@ -227,7 +227,7 @@ public class DinosaurState
 			"TimeFreezeAttack"
 		};
 		return
-			(_state < kNumStates) ? sState[(int)_state] : String.Empty;
+			(_state < kNumStates) ? sState[_state] : String.Empty;
 	}
 	
 	

@@ -132,7 +132,7 @@ public class LocomotionState
 			"None"
 		};
 		return
-			(_state < kNumStates) ? sState[(int)_state] : String.Empty;
+			(_state < kNumStates) ? sState[_state] : String.Empty;
 	}
 	
 	
