@@ -96,8 +96,8 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 		base.LocomotionUpdate();
 		if (_state == AnkylosaurusDinosaurState.SpecialMove)
 		{
-			float weight = DinosaurAnimator.GetFloat("AnkylosaurusSpecialMoveLocomotionCurve");
-			if (weight > 0.0f)
+			float locomotionCurve = DinosaurAnimator.GetFloat("AnkylosaurusSpecialMoveLocomotionCurve");
+			if (locomotionCurve > 0.0f)
 			{
 				_locomotionDelta = Vector3.zero;
 
@@ -134,8 +134,8 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 		}
 		else if (State == AnkylosaurusDinosaurState.BodyHit)
 		{
-			float weight = DinosaurAnimator.GetFloat("AnkylosaurusBodyHitLocomotionCurve");
-			if (weight > 0.0f)
+			float locomotionCurve = DinosaurAnimator.GetFloat("AnkylosaurusBodyHitLocomotionCurve");
+			if (locomotionCurve > 0.0f)
 			{
 				_locomotionDelta = Vector3.zero;
 
@@ -169,8 +169,8 @@ public class AnkylosaurusDinosaurNetworkAgent : DinosaurNetworkAgent
 		}
 		else if (State == AnkylosaurusDinosaurState.TailHit)
 		{
-			float weight = DinosaurAnimator.GetFloat("AnkylosaurusTailHitLocomotionCurve");
-			if (weight > 0.0f)
+			float locomotionCurve = DinosaurAnimator.GetFloat("AnkylosaurusTailHitLocomotionCurve");
+			if (locomotionCurve > 0.0f)
 			{
 				_locomotionDelta = Vector3.zero;
 
