@@ -161,11 +161,11 @@ public class VfxController : MonoBehaviour
         if (_gameSettings.GraphicsQuality != GraphicsQuality.High)
             return;
 
-        var go = (Transform)Instantiate(FeetHitGroundVfx);
-        go.position = impactPosition;
-        go.localScale = Vector3.one;
-        go.localRotation = Quaternion.identity;
-        Destroy(go.gameObject, 1.0f);
+        var clonedVfx = (Transform)Instantiate(FeetHitGroundVfx);
+        clonedVfx.position = impactPosition;
+        clonedVfx.localScale = Vector3.one;
+        clonedVfx.localRotation = Quaternion.identity;
+        Destroy(clonedVfx.gameObject, 1.0f);
     }
 
     #region Special power VFX
