@@ -35,22 +35,22 @@ public class MoveListController : ScreenController
 		DinoMoveDataTable = new Hashtable();
 		
 		// T-rex
-		DinoMoveData[] _trexmMvs = new DinoMoveData[13];
-		_trexmMvs[0] = new DinoMoveData(); _trexmMvs[0].ControlCode = ControlCode.Up; _trexmMvs[0].Description = "JUMP";
-		_trexmMvs[1] = new DinoMoveData(); _trexmMvs[1].ControlCode = ControlCode.Down; _trexmMvs[1].Description = "CROUCH";
-		_trexmMvs[2] = new DinoMoveData(); _trexmMvs[2].ControlCode = ControlCode.Right; _trexmMvs[2].Description = "WALK FORWARD";
-		_trexmMvs[3] = new DinoMoveData(); _trexmMvs[3].ControlCode = ControlCode.Left; _trexmMvs[3].Description = "WALK BACKWARD";
-		_trexmMvs[4] = new DinoMoveData(); _trexmMvs[4].ControlCode = ControlCode.DownLeft; _trexmMvs[4].Description = "STRAFE LEFT";
-		_trexmMvs[5] = new DinoMoveData(); _trexmMvs[5].ControlCode = ControlCode.DownRight; _trexmMvs[5].Description = "STRAFE RIGHT";
-		_trexmMvs[6] = new DinoMoveData(); _trexmMvs[6].ControlCode = ControlCode.UpLeft; _trexmMvs[6].Description = "JUMP BACKWARD";
-		_trexmMvs[7] = new DinoMoveData(); _trexmMvs[7].ControlCode = ControlCode.UpRight; _trexmMvs[7].Description = "JUMP FORWARD";
-		_trexmMvs[8] = new DinoMoveData(); _trexmMvs[8].ControlCode = ControlCode.Defend; _trexmMvs[8].Description = "BLOCK";
-		_trexmMvs[9] = new DinoMoveData(); _trexmMvs[9].ControlCode = ControlCode.Tail; _trexmMvs[9].Description = "TAIL HIT";
-		_trexmMvs[10] = new DinoMoveData(); _trexmMvs[10].ControlCode = ControlCode.Bite; _trexmMvs[10].Description = "BITE";
-		_trexmMvs[11] = new DinoMoveData(); _trexmMvs[11].ControlCode = ControlCode.Kick; _trexmMvs[11].Description = "KICK";
-		_trexmMvs[12] = new DinoMoveData(); _trexmMvs[12].ControlCode = ControlCode.SpecialMove; _trexmMvs[12].Description = "SPECIAL MOVE";
+		DinoMoveData[] _trexMvs = new DinoMoveData[13];
+		_trexMvs[0] = new DinoMoveData(); _trexMvs[0].ControlCode = ControlCode.Up; _trexMvs[0].Description = "JUMP";
+		_trexMvs[1] = new DinoMoveData(); _trexMvs[1].ControlCode = ControlCode.Down; _trexMvs[1].Description = "CROUCH";
+		_trexMvs[2] = new DinoMoveData(); _trexMvs[2].ControlCode = ControlCode.Right; _trexMvs[2].Description = "WALK FORWARD";
+		_trexMvs[3] = new DinoMoveData(); _trexMvs[3].ControlCode = ControlCode.Left; _trexMvs[3].Description = "WALK BACKWARD";
+		_trexMvs[4] = new DinoMoveData(); _trexMvs[4].ControlCode = ControlCode.DownLeft; _trexMvs[4].Description = "STRAFE LEFT";
+		_trexMvs[5] = new DinoMoveData(); _trexMvs[5].ControlCode = ControlCode.DownRight; _trexMvs[5].Description = "STRAFE RIGHT";
+		_trexMvs[6] = new DinoMoveData(); _trexMvs[6].ControlCode = ControlCode.UpLeft; _trexMvs[6].Description = "JUMP BACKWARD";
+		_trexMvs[7] = new DinoMoveData(); _trexMvs[7].ControlCode = ControlCode.UpRight; _trexMvs[7].Description = "JUMP FORWARD";
+		_trexMvs[8] = new DinoMoveData(); _trexMvs[8].ControlCode = ControlCode.Defend; _trexMvs[8].Description = "BLOCK";
+		_trexMvs[9] = new DinoMoveData(); _trexMvs[9].ControlCode = ControlCode.Tail; _trexMvs[9].Description = "TAIL HIT";
+		_trexMvs[10] = new DinoMoveData(); _trexMvs[10].ControlCode = ControlCode.Bite; _trexMvs[10].Description = "BITE";
+		_trexMvs[11] = new DinoMoveData(); _trexMvs[11].ControlCode = ControlCode.Kick; _trexMvs[11].Description = "KICK";
+		_trexMvs[12] = new DinoMoveData(); _trexMvs[12].ControlCode = ControlCode.SpecialMove; _trexMvs[12].Description = "SPECIAL MOVE";
 		
-		DinoMoveDataTable.Add(DinosaurType.TRex, _trexmMvs);
+		DinoMoveDataTable.Add(DinosaurType.TRex, _trexMvs);
 		
 		// Ankylo
 		DinoMoveData[] _ankyMvs = new DinoMoveData[13];
