@@ -94,10 +94,10 @@ public class MessageDialogController : MonoBehaviour {
     }
 
     private void YesButtonSelected() {
+        Hide();
         _dialogDismissedEventArgs.DialogResult = DialogResult.Yes;
         _dialogDismissedEventArgs.Context = _context;
         this.OnDialogDismissed(_dialogDismissedEventArgs);
-        Hide();
     }
 
     private void NoButtonSelected() {
