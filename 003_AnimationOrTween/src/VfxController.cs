@@ -50,7 +50,7 @@ public class VfxController : MonoBehaviour
     /// <summary>
     /// Playback speed set in slow motion mode
     /// </summary>
-    float vfxPlaybackSpeed;
+    float vfxPlaybackSpeed = 0.1f;
 
     // Negative state checks
     private bool _destroyGameObjectConfirmed;
