@@ -474,12 +474,14 @@ public class GameSceneController : MonoBehaviour
 								_multiPlayerGameManager.Server_PlayerDisconnected -= Server_PlayerDisconnected;
 								_multiPlayerGameManager.Server_GamePaused -= Server_GamePaused;
 								_multiPlayerGameManager.Server_GameResumed -= Server_GameResumed;
+								_multiPlayerGameManager.Server_GameRestarted -= Server_GameRestarted;
 						} else {
 								_multiPlayerGameManager.Client_StartGame -= Client_StartGame;
 								_multiPlayerGameManager.Client_ConnectionDisconnected -= Client_ConnectionDisconnected;
 								_multiPlayerGameManager.Client_PlayerDisconnected -= Client_PlayerDisconnected;
 								_multiPlayerGameManager.Client_GamePaused -= Client_GamePaused;
 								_multiPlayerGameManager.Client_GameResumed -= Client_GameResumed;
+								_multiPlayerGameManager.Client_GameRestarted -= Client_GameRestarted;
 						}
 				}
 		}
