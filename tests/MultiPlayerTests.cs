@@ -112,6 +112,36 @@ public class MultiPlayerTests : IDisposable
         Harness.Wait(5);
         Assert.Equal(2, Application.loadedLevel);
         Assert.Equal(NetworkPeerType.Disconnected, Network.peerType);
+
+        // a second game, restarted from the new guest's pause menu, restarts this game's scene alone, not the one left
+        var second = Start();
+        Tap("MainMenuController.MultiPlayerButtonPressed");
+        Host("OneOnOne");
+        ChildToServerList(second, "GUEST");
+        ChildTap(second, "MultiPlayerServerSelectionController.ListItemSelected HOST");
+        ChildTap(second, "MultiPlayerServerSelectionController.JoinButtonPressed");
+        players = Harness.Find<MultiPlayerPlayerListController>();
+        Until(() => players.FightButton.enabled, 10);
+        Tap("MultiPlayerPlayerListController.StartGameButtonSelected");
+        Until(() => Application.loadedLevel == 5 && Harness.Find<SpecialPowerSelectionController>() != null, 15);
+        ChildScreen(second, "scene 5 (game)", 15);
+        Tap("SpecialPowerSelectionController.CloseButtonPressed");
+        ChildTap(second, "SpecialPowerSelectionController.CloseButtonPressed");
+        ChildScreen(second, "HUDPanel", 20);
+        var log = new StringWriter();
+        Engine.Log = log;
+        try
+        {
+            ChildTap(second, "HUDController.PauseButtonSelected");
+            ChildScreen(second, "PauseMenuPanel");
+            Pump(1);
+            ChildTap(second, "PauseMenuController.RestartButtonSelected");
+            ChildScreen(second, "ARE YOU SURE YOU WANT TO RESTART ?");
+            ChildTap(second, "MessageDialogController.YesButtonSelected");
+            Until(() => Harness.Find<HUDController>().HUDPanel.activeSelf, 15);
+            Assert.Equal("", log.ToString());
+        }
+        finally { Engine.Log = TextWriter.Null; }
     }
 
     [Fact]
