@@ -45,6 +45,20 @@ public class TreeTests
         Assert.Equal(DinosaurState.Dead, last.Last().Defender.State);
     }
 
+    // Each species' AI tree plays the special move its attack planner picks now and then while its health is above 60
+    // (the player never hits back here).
+    [Fact]
+    public void AiTreesOfEachSpeciesPlayTheSpecialMoveTheyPlan()
+    {
+        for (int species = 0; species < 4; species++)
+        {
+            Fight.Start(0, species);
+            Fight.Begin();
+            var states = Watch(Fight.Cpu);
+            Fight.Until(() => states.Any(s => s.ToString() == "SpecialMove"), 60);
+        }
+    }
+
     // A practice fight of the player's species against the practice opponent's, both by their place in the list;
     // the saved-game folder stays the same so that no teeth can come from any of them.
     static (DinosaurAgent me, DinosaurAgent practice, List<Hit> hits, List<DinosaurState> reactions) Practice(int player, int opponent, ref string data)
@@ -139,4 +153,5 @@ public class TreeTests
         Fight.Until(() => Application.loadedLevel == 2 && Harness.Find<MainMenuController>().MainMenuGameObject.activeInHierarchy, 30);
         Assert.Equal(0, new PersistenceManager().GetPlayerStats().AvailableTeeth);
     }
+
 }
