@@ -154,4 +154,25 @@ public class TreeTests
         Assert.Equal(0, new PersistenceManager().GetPlayerStats().AvailableTeeth);
     }
 
+    // The Velociraptor's lunges reach the practice Velociraptor's lower body (deep under its neck, or its tail): its tree
+    // plays the lower-body reaction for the reaction's length (0.867 s), not ending it at once.
+    [Fact]
+    public void PracticeTreePlaysTheLowerBodyHitReactionForItsLength()
+    {
+        string data = null;
+        var (me, practice, _, _) = Practice(1, 1, ref data);
+        Harness.Run("dpad 1 0");
+        Fight.Until(() => Vector3.Distance(me.transform.position, practice.transform.position) < 4.5f, 20);
+        Harness.Run("dpad 0 0");
+        var buttons = new[] { "HitButton", "BiteButton", "KickButton" };
+        for (int i = 0; i < 6 && practice.State != DinosaurState.ReactLowerBodyHit; i++)
+        {
+            Fight.Until(() => me.State == DinosaurState.Idle, 5);
+            Harness.Run("tap HUDController.ActionButtonSelected " + buttons[i % 3]);
+            for (float t = 0; t < 2.5f && practice.State != DinosaurState.ReactLowerBodyHit; t += 0.1f) Harness.Wait(0.1f);
+        }
+        Assert.Equal(DinosaurState.ReactLowerBodyHit, practice.State);
+        Harness.Wait(0.6f);
+        Assert.Equal(DinosaurState.ReactLowerBodyHit, practice.State);
+    }
 }
